@@ -1,0 +1,106 @@
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+  internal sealed partial class _IrxSeparatorEvents_EventProvider
+      : _IrxSeparatorEvents_Event, IDisposable
+  {
+    #region Fields
+
+    private IConnectionPointContainer _ConnectionPointContainer;
+    private ArrayList _EventSinkHelperList;
+    private IConnectionPoint _ConnectionPoint;
+    private Guid _sourceIID = new Guid("6e7483cb-14e9-4745-a1be-1257f18d600f");
+
+    #endregion
+
+    #region Constructor & Destructors
+
+    public _IrxSeparatorEvents_EventProvider(object obj)
+    {
+      _ConnectionPointContainer = (IConnectionPointContainer)obj;
+    }
+
+    #endregion
+
+    #region _IrxSeparatorEvents_Event Implementation
+
+    public event _IrxSeparatorEvents_OnGetVisibleEventHandler OnGetVisible
+    {
+      add
+      {
+        lock (this)
+        {
+          if (_ConnectionPoint == null)
+            Init();
+
+          _IrxSeparatorEvents_SinkHelper sinkHelper = new _IrxSeparatorEvents_SinkHelper();
+
+          _ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+          sinkHelper.m_OnGetVisibleDelegate = value;
+          _EventSinkHelperList.Add(sinkHelper);
+        }
+      }
+      remove
+      {
+        lock (this)
+        {
+          if (_EventSinkHelperList != null)
+          {
+            int count = _EventSinkHelperList.Count;
+            for (int i = 0; i < count; i++)
+            {
+              _IrxSeparatorEvents_SinkHelper currentSinkHelper =
+                (_IrxSeparatorEvents_SinkHelper)_EventSinkHelperList[i];
+              if (currentSinkHelper.m_OnGetVisibleDelegate != null &&
+                currentSinkHelper.m_OnGetVisibleDelegate.Equals(value))
+              {
+                _EventSinkHelperList.RemoveAt(i);
+                _ConnectionPoint.Unadvise(currentSinkHelper.m_dwCookie);
+
+                if (count == 1)
+                {
+                  Marshal.ReleaseComObject(_ConnectionPoint);
+                  _ConnectionPoint = null;
+                  _EventSinkHelperList = null;
+                }
+                break;
+              }
+            }
+          }
+        }
+      }
+    }
+
+    #endregion
+
+    #region Implementation
+
+    #region Initialization
+
+    private void Init()
+    {
+      IConnectionPoint connectionPoint = null;
+      _ConnectionPointContainer.FindConnectionPoint(ref _sourceIID, out connectionPoint);
+      _ConnectionPoint = (IConnectionPoint)connectionPoint;
+      _EventSinkHelperList = new ArrayList();
+    }
+
+    #endregion
+
+    #endregion
+
+    #region IDisposable Implementation
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,89 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[Guid("C4A7721F-1C64-4B70-8A8C-CB9800B8067B")]
+	[TypeLibType(4176)]
+	[ComImport]
+	public interface IrxTaskFormGroupCategory_col : IrxCollectionObject
+	{
+		[DispId(10000)]
+		object parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10000)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		[DispId(10002)]
+		new bool isEmpty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10002)]
+			get;
+		}
+
+		[DispId(10003)]
+		new bool isLive
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10003)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		new void remove([In][MarshalAs(UnmanagedType.Struct)] object vItemOrIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		new void removeAll();
+
+		[DispId(5)]
+		new int count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(5)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(398)]
+		void _base_placeholder1();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(399)]
+		void _base_placeholder2();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new rxTaskFormGroupCategory add([In][MarshalAs(UnmanagedType.Interface)] rxTaskFormGroupCategory newItem);
+
+		[IndexerName("item")]
+		[DispId(0)]
+		new rxTaskFormGroupCategory this[[In][MarshalAs(UnmanagedType.Struct)] object vIndexOrId]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(0)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new rxTaskFormGroupCategory getItemIfExists([In][MarshalAs(UnmanagedType.Struct)] object vIndexOrId);
+	}
+}

@@ -1,0 +1,59 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[Guid("EB42A915-2411-4301-B2FE-6E14D5CE7FD3")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IrxTaskFormGroupTask : IrxControlObject_WithId
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10007)]
+		new void readXml([In][MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10008)]
+		new void clear();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10011)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new IrxControlObject clone();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(398)]
+		void _base_placeholder1();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(399)]
+		void _base_placeholder2();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(400)]
+		void _placeholder1();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(401)]
+		void _placeholder2();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(402)]
+		void _placeholder3();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(403)]
+		void _placeholder4();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(404)]
+		void _placeholder5();
+	}
+}

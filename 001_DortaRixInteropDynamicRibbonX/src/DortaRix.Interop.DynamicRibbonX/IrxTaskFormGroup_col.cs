@@ -1,0 +1,89 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[TypeLibType(4176)]
+	[Guid("888D1EA5-CFB9-42BE-B54E-036DE8B66F40")]
+	[ComImport]
+	public interface IrxTaskFormGroup_col : IrxCollectionObject
+	{
+		[DispId(10000)]
+		object parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10000)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		[DispId(10002)]
+		new bool isEmpty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10002)]
+			get;
+		}
+
+		[DispId(10003)]
+		new bool isLive
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(10003)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		new void remove([In][MarshalAs(UnmanagedType.Struct)] object vItemOrIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		new void removeAll();
+
+		[DispId(5)]
+		new int count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(5)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+
+		[DispId(398)]
+		[TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void _base_placeholder1();
+
+		[DispId(399)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		void _base_placeholder2();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new rxTaskFormGroup add([In][MarshalAs(UnmanagedType.Interface)] rxTaskFormGroup newItem);
+
+		[DispId(0)]
+		[IndexerName("item")]
+		new rxTaskFormGroup this[[In][MarshalAs(UnmanagedType.Struct)] object vIndexOrId]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(0)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new rxTaskFormGroup getItemIfExists([In][MarshalAs(UnmanagedType.Struct)] object vIndexOrId);
+	}
+}

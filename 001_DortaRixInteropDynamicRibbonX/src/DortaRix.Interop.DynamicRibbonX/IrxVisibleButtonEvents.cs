@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	[Guid("F509DB53-5AF1-4B93-BB3C-FCA6842BA4DF")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _IrxVisibleButtonEvents
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetShowLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+		
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetShowImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+		
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out Object imageDispOrImageMso);
+		
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetScreentip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String screentip);
+		
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetSupertip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String supertip);
+		
+		[DispId(6)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetEnabled([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+		
+		[DispId(7)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String label);
+		
+		[DispId(8)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetKeytip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String keytip);
+		
+		[DispId(9)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnActionEvent([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control);
+		
+		[DispId(10)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetDescription([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String description);
+	}
+}

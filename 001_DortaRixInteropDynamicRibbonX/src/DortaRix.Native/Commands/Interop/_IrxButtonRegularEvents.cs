@@ -1,0 +1,57 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComImport]
+	[Guid("1DEC1A44-AEAA-4A9C-BAAC-B58815E40225")]
+	[TypeLibType((short)4112)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _IrxButtonRegularEvents
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetShowLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetShowImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetScreentip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string screentip);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetSupertip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string supertip);
+
+		[DispId(6)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+
+		[DispId(7)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+
+		[DispId(8)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+
+		[DispId(9)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetKeytip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string keytip);
+
+		[DispId(10)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnActionEvent([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control);
+
+		[DispId(11)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		void OnGetDescription([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string description);
+	}
+}

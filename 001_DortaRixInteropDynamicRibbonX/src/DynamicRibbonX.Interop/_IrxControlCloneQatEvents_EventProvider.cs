@@ -1,0 +1,609 @@
+using System;
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	internal sealed class _IrxControlCloneQatEvents_EventProvider : _IrxControlCloneQatEvents_Event, System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempPoint = null;
+			System.Guid tempGUID = new System.Guid(new byte[] {
+				72,
+				70,
+				220,
+				66,
+				0,
+				173,
+				117,
+				72,
+				155,
+				121,
+				98,
+				240,
+				45,
+				55,
+				132,
+				248
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempPoint);
+			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempPoint;
+			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		public void add_OnGetShowLabel(_IrxControlCloneQatEvents_OnGetShowLabelEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetShowLabelDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetShowLabel(_IrxControlCloneQatEvents_OnGetShowLabelEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetShowLabelDelegate != null && helper.m_OnGetShowLabelDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetShowImage(_IrxControlCloneQatEvents_OnGetShowImageEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetShowImageDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetShowImage(_IrxControlCloneQatEvents_OnGetShowImageEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetShowImageDelegate != null && helper.m_OnGetShowImageDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetImage(_IrxControlCloneQatEvents_OnGetImageEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetImageDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetImage(_IrxControlCloneQatEvents_OnGetImageEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetImageDelegate != null && helper.m_OnGetImageDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetScreentip(_IrxControlCloneQatEvents_OnGetScreentipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetScreentipDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetScreentip(_IrxControlCloneQatEvents_OnGetScreentipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetScreentipDelegate != null && helper.m_OnGetScreentipDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetSupertip(_IrxControlCloneQatEvents_OnGetSupertipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetSupertipDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetSupertip(_IrxControlCloneQatEvents_OnGetSupertipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetSupertipDelegate != null && helper.m_OnGetSupertipDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetEnabled(_IrxControlCloneQatEvents_OnGetEnabledEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetEnabledDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetEnabled(_IrxControlCloneQatEvents_OnGetEnabledEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetEnabledDelegate != null && helper.m_OnGetEnabledDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetLabel(_IrxControlCloneQatEvents_OnGetLabelEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetLabelDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetLabel(_IrxControlCloneQatEvents_OnGetLabelEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetLabelDelegate != null && helper.m_OnGetLabelDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetVisible(_IrxControlCloneQatEvents_OnGetVisibleEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetVisibleDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetVisible(_IrxControlCloneQatEvents_OnGetVisibleEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetVisibleDelegate != null && helper.m_OnGetVisibleDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetKeytip(_IrxControlCloneQatEvents_OnGetKeytipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetKeytipDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetKeytip(_IrxControlCloneQatEvents_OnGetKeytipEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetKeytipDelegate != null && helper.m_OnGetKeytipDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetDescription(_IrxControlCloneQatEvents_OnGetDescriptionEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetDescriptionDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetDescription(_IrxControlCloneQatEvents_OnGetDescriptionEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetDescriptionDelegate != null && helper.m_OnGetDescriptionDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public void add_OnGetSize(_IrxControlCloneQatEvents_OnGetSizeEventHandler handler)
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IrxControlCloneQatEvents_SinkHelper helper = new _IrxControlCloneQatEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnGetSizeDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
+			}
+		}
+
+		public void remove_OnGetSize(_IrxControlCloneQatEvents_OnGetSizeEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int helperCount = m_aEventSinkHelpers.Count;
+					
+					int index = 0;
+					
+					if( 0 < helperCount )
+					{
+						do 
+						{
+							_IrxControlCloneQatEvents_SinkHelper helper = (_IrxControlCloneQatEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (helper.m_OnGetSizeDelegate != null && helper.m_OnGetSizeDelegate.Equals(handler))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (helperCount <= 1)
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index = index + 1;
+						}
+						while (index < helperCount);
+					}
+				}
+			}
+		}
+		public _IrxControlCloneQatEvents_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		public void Dispose()
+		{
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}

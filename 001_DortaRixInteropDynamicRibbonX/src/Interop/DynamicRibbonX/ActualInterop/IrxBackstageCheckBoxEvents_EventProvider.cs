@@ -1,0 +1,559 @@
+namespace DortaRix.Interop.DynamicRibbonX
+{
+  internal sealed partial class _IrxBackstageCheckBoxEvents_EventProvider : _IrxBackstageCheckBoxEvents_Event, System.IDisposable
+  {
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+    private void Init()
+    {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+      System.Guid GUID = new System.Guid(new byte[16]
+      {
+        (byte) 247,
+        (byte) 10,
+        (byte) 79,
+        (byte) 30,
+        (byte) 214,
+        (byte) 55,
+        (byte) 230,
+        (byte) 72,
+        (byte) 130,
+        (byte) 112,
+        (byte) 248,
+        (byte) 162,
+        (byte) 166,
+        (byte) 246,
+        (byte) 179,
+        (byte) 31
+      });
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref GUID, out ppCP);
+      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppCP;
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    public void add_OnGetScreentip(_IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetScreentipDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetScreentip(_IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetScreentipDelegate != null && sinkHelper.m_OnGetScreentipDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetSupertip(_IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetSupertipDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetSupertip(_IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetSupertipDelegate != null && sinkHelper.m_OnGetSupertipDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetEnabled(_IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetEnabledDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetEnabled(_IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetEnabledDelegate != null && sinkHelper.m_OnGetEnabledDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetLabel(_IrxBackstageCheckBoxEvents_OnGetLabelEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetLabelDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetLabel(_IrxBackstageCheckBoxEvents_OnGetLabelEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetLabelDelegate != null && sinkHelper.m_OnGetLabelDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetVisible(_IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetVisibleDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetVisible(_IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetVisibleDelegate != null && sinkHelper.m_OnGetVisibleDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetKeytip(_IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetKeytipDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetKeytip(_IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetKeytipDelegate != null && sinkHelper.m_OnGetKeytipDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnActionEvent(_IrxBackstageCheckBoxEvents_OnActionEventEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnActionEventDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnActionEvent(_IrxBackstageCheckBoxEvents_OnActionEventEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnActionEventDelegate != null && sinkHelper.m_OnActionEventDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetDescription(_IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetDescriptionDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetDescription(_IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetDescriptionDelegate != null && sinkHelper.m_OnGetDescriptionDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void add_OnGetPressed(_IrxBackstageCheckBoxEvents_OnGetPressedEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_ConnectionPoint == null)
+          this.Init();
+        _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
+        int pdwCookie = 0;
+        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        anObject.m_dwCookie = pdwCookie;
+        anObject.m_OnGetPressedDelegate = A_1;
+        this.m_aEventSinkHelpers.Add((object) anObject);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public void remove_OnGetPressed(_IrxBackstageCheckBoxEvents_OnGetPressedEventHandler A_1)
+    {
+      System.Threading.Monitor.Enter((object) this);
+      try
+      {
+        if (this.m_aEventSinkHelpers == null)
+          return;
+        int count = this.m_aEventSinkHelpers.Count;
+        int index = 0;
+        if (index >= count)
+          return;
+        do
+        {
+          _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+          if (sinkHelper.m_OnGetPressedDelegate != null && sinkHelper.m_OnGetPressedDelegate.Equals((object) A_1))
+          {
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            if (count <= 1)
+            {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+              this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              break;
+            }
+            break;
+          }
+          ++index;
+        }
+        while (index < count);
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit((object) this);
+      }
+    }
+
+    public _IrxBackstageCheckBoxEvents_EventProvider(object A_1) => this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1;
+
+    public void Dispose()
+    {
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
+      System.GC.SuppressFinalize((object) this);
+    }
+  }
+}

@@ -1,0 +1,55 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX;
+
+[ComImport]
+[Guid("9688632C-5E9C-44A4-8D73-3FFB67E12521")]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+public interface _IrxMenuEvents
+{
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetShowLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetShowImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetScreentip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string screentip);
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetSupertip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string supertip);
+
+    [DispId(6)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+
+    [DispId(7)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+
+    [DispId(8)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+
+    [DispId(9)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetKeytip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string keytip);
+
+    [DispId(10)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetDescription([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string description);
+
+    [DispId(11)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    void OnGetSize([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [ComAliasName("DortaRix.Interop.DynamicRibbonX.RibbonControlSize")] out RibbonControlSize size);
+}

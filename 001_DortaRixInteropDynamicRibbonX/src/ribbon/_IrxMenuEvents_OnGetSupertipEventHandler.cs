@@ -1,0 +1,6 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX;
+
+[ComVisible(false)]
+public delegate void _IrxMenuEvents_OnGetSupertipEventHandler([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string supertip);

@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+    [ComImport, Guid("37635375-C7EB-45A4-B11E-23C5307E4BAA"), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageItemEvents\0\0")]
+    [TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class rxBackstageItemClass : IrxBackstageItem, rxBackstageItem, _IrxBackstageItemEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10007)]
+        public virtual extern void readXml([MarshalAs(UnmanagedType.BStr), In] string xmlText, [In] bool bAppendToExisting = false);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10008)]
+        public virtual extern void clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10011)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IrxControlObject clone();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(398), TypeLibFunc(64)]
+        public virtual extern void _base_placeholder1();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(399), TypeLibFunc(64)]
+        public virtual extern void _base_placeholder2();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64), DispId(400)]
+        public virtual extern void _placeholder1();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(401), TypeLibFunc(64)]
+        public virtual extern void _placeholder2();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(402), TypeLibFunc(64)]
+        public virtual extern void _placeholder3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64), DispId(403)]
+        public virtual extern void _placeholder4();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64), DispId(404)]
+        public virtual extern void _placeholder5();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Dispose();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie = "")] out Type ppTI);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie = "")] out Type ppTI);
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IrxCustomUI_DOTNET_Events_OnLoadEventEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ribbon);
+    [System.Runtime.InteropServices.Guid("D8AAB449-1FDD-4E93-93FE-E5366B2FF5D5"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown), System.Runtime.InteropServices.TypeLibType(0x50)]
+    [System.Runtime.InteropServices.ComImport]
+    public interface _IrxCustomUI_DOTNET
+    {
+        [System.Runtime.InteropServices.DispId(0x60010000), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        DortaRix.Interop.DynamicRibbonX.rxDelegate make_delegate_dotnet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] System.Delegate dotnetDelegate);
+    }
+}

@@ -1,0 +1,5 @@
+namespace DortaRix.Interop.DynamicRibbonX
+{
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IrxCustomUI_VBA_Events_OnLoadEventEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ribbon);
+}

@@ -1,0 +1,7 @@
+namespace DortaRix.DynamicRibbonX.Core
+{
+    public class rxBoxDelegates
+    {
+        public delegate bool getVisible(Interop.DynamicRibbonX.IRibbonControl control);
+    }
+}

@@ -1,0 +1,9 @@
+namespace DortaRix.DynamicRibbonX.Core
+{
+    public class rxCustomUIDelegates
+    {
+        public delegate object loadImage(string imageID);
+        public delegate void onCallbackError(string controlName, string delegateType, string methodName, object errorInfo);
+        public delegate void onLoad(object ribbon);
+    }
+}
