@@ -208,6 +208,51 @@ namespace DortaRix.Interop.DynamicRibbonX
     public class _rxGlobalClass : _IrxGlobal, _rxGlobal, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
 
+        [DispId(1)]
+        public virtual extern _rxCreator rxCreator
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(2)]
+        public virtual extern _rxSettings rxSettings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(3)]
+        public virtual extern _IrxCustomUI_VBA_static rxCustomUI
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(4)]
+        public virtual extern openXmlFile_static openXmlFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(4)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(5)]
+        public virtual extern rxImageHelper rxImageHelper
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(5)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(402)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -36,6 +36,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out System.Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
+
+        public virtual extern event _IrxRadioGroupEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxRadioGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxRadioGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxRadioGroupEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxRadioGroupEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxRadioGroupEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
     }
 
     [Guid("447ED7D7-433B-4469-90CB-4CFE88C0ABA0")]
@@ -116,6 +123,8 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out System.Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
+
+        public virtual extern event _IrxSeparatorEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 
     [ComImport, Guid("3F0C9AFD-8AD9-4106-868B-2DD51ED6873C"), TypeLibType(2), ClassInterface((short) 0)]
@@ -196,5 +205,11 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out System.Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
+
+        public virtual extern event _IrxSplitButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxSplitButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxSplitButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxSplitButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxSplitButtonEvents_OnGetSizeEventHandler OnGetSize;
     }
 }

@@ -72,6 +72,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxTaskGroupTaskEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxTaskGroupTaskEvents_OnGetKeytipEventHandler OnGetKeytip;
 	}
 
 	[Guid("711E03C7-86BD-4CEC-86D9-A6037200FC74")]
@@ -156,6 +164,20 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxToggleButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxToggleButtonEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxToggleButtonEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxToggleButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxToggleButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxToggleButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxToggleButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxToggleButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxToggleButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxToggleButtonEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxToggleButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxToggleButtonEvents_OnGetPressedEventHandler OnGetPressed;
+		public virtual extern event _IrxToggleButtonEvents_OnGetSizeEventHandler OnGetSize;
 	}
 
 	[Guid("CA5197AC-B0A0-40EA-B614-34D7B31A4C34")]
@@ -224,6 +246,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxToggleButtonRegularEvents_OnGetPressedEventHandler OnGetPressed;
 	}
 
 	[Guid("7D55DACE-5F85-44BC-906B-7AAF870F4C47")]
@@ -300,6 +335,17 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxVisibleButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxVisibleButtonEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxVisibleButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -368,6 +414,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxVisibleToggleButtonEvents_OnGetPressedEventHandler OnGetPressed;
 	}
 
 	[ComConversionLoss]

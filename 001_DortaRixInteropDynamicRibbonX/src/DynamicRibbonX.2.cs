@@ -132,6 +132,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxDropDownRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxDropDownRegularEvents_OnActionEventEventHandler OnActionEvent;
+		public virtual extern event _IrxDropDownRegularEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
 	}
 
 	[ComImport]
@@ -190,6 +202,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxDynamicMenuEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetContentEventHandler OnGetContent;
+		public virtual extern event _IrxDynamicMenuEvents_OnGetSizeEventHandler OnGetSize;
 	}
 
 	[ComImport]
@@ -248,6 +273,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+		public virtual extern event _IrxDynamicMenuRegularEvents_OnGetContentEventHandler OnGetContent;
 	}
 
 	[ComImport]
@@ -306,6 +343,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxEditBoxEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		public virtual extern event _IrxEditBoxEvents_OnGetShowImageEventHandler OnGetShowImage;
+		public virtual extern event _IrxEditBoxEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxEditBoxEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxEditBoxEvents_OnGetSupertipEventHandler OnGetSupertip;
+		public virtual extern event _IrxEditBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxEditBoxEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxEditBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxEditBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxEditBoxEvents_OnGetTextEventHandler OnGetText;
+		public virtual extern event _IrxEditBoxEvents_OnChangeEventEventHandler OnChangeEvent;
 	}
 
 	[Guid("030873B3-D7C7-4D2A-BF03-B8057E8BE4A6")]

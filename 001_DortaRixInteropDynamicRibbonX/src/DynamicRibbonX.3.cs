@@ -70,6 +70,11 @@ namespace DortaRix.Interop.DynamicRibbonX {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")] out Type ppTI);
+
+        public virtual extern event _IrxSplitButtonRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxSplitButtonRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxSplitButtonRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxSplitButtonRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
     }
 
     [Guid("F4C74052-67BF-40e2-918A-417E5D1C3EFF")]
@@ -138,6 +143,11 @@ namespace DortaRix.Interop.DynamicRibbonX {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")] out Type ppTI);
+
+        public virtual extern event _IrxSplitButtonWithTitleEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxSplitButtonWithTitleEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxSplitButtonWithTitleEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxSplitButtonWithTitleEvents_OnGetKeytipEventHandler OnGetKeytip;
     }
 
     [Guid("872F7BA1-582C-4243-AD9E-615DB1A21A4A")]
@@ -206,6 +216,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")] out Type ppTI);
+
+        public virtual extern event _IrxTabEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTabEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTabEvents_OnGetKeytipEventHandler OnGetKeytip;
     }
 
     [Guid("C4FAE5FD-B8F9-45f2-9B75-E7F6C5C94383")]
@@ -274,6 +288,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")] out Type ppTI);
+
+        public virtual extern event _IrxTabSetEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 
     [Guid("CEF4977B-B928-4E2C-959C-9D6B981BF6E8")]

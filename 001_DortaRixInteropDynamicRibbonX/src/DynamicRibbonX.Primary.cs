@@ -487,6 +487,26 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxTaskGroupTaskEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxTaskGroupTaskEvents_OnActionEventEventHandler _IrxTaskGroupTaskEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetImageEventHandler _IrxTaskGroupTaskEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetEnabledEventHandler _IrxTaskGroupTaskEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetLabelEventHandler _IrxTaskGroupTaskEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetVisibleEventHandler _IrxTaskGroupTaskEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetDescriptionEventHandler _IrxTaskGroupTaskEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxTaskGroupTaskEvents_OnGetKeytipEventHandler _IrxTaskGroupTaskEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]

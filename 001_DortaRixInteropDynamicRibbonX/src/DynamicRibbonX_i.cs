@@ -304,6 +304,23 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxTaskGroupEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxTaskGroupEvents_OnGetLabelEventHandler _IrxTaskGroupEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxTaskGroupEvents_OnGetVisibleEventHandler _IrxTaskGroupEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxTaskGroupEvents_OnGetHelperTextEventHandler _IrxTaskGroupEvents_Event.OnGetHelperText { add { add_OnGetHelperText(value); } remove { remove_OnGetHelperText(value); } }
+        event _IrxTaskGroupEvents_OnGetShowLabelEventHandler _IrxTaskGroupEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden)]

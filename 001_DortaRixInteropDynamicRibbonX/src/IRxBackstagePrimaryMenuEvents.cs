@@ -9,25 +9,25 @@ namespace DortaRix.Interop.DynamicRibbonX
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
+		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool enabled);
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string label);
+		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string label);
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct), Out]out object imageDispOrImageMso);
+		void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct), In, Out]ref object imageDispOrImageMso);
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string keytip);
+		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string keytip);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(6)]
-		void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string screentip);
+		void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string screentip);
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string supertip);
+		void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string supertip);
 	}
 
 	[ComVisible(false)]

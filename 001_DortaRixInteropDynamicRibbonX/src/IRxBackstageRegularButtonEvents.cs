@@ -12,25 +12,25 @@ namespace DortaRix.Interop.DynamicRibbonX
 			void OnActionEvent([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(2)]
-			void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, out bool enabled);
+			void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, ref bool enabled);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(3)]
-			void OnGetLabel([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string label);
+			void OnGetLabel([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string label);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(4)]
-			void OnGetVisible([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, out bool visible);
+			void OnGetVisible([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, ref bool visible);
 			[DispId(5)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-			void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string keytip);
+			void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string keytip);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(6)]
-			void OnGetImage([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.Struct), Out]out object imageDispOrImageMso);
+			void OnGetImage([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.Struct), In, Out]ref object imageDispOrImageMso);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(7)]
-			void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string screentip);
+			void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string screentip);
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(8)]
-			void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string supertip);
+			void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In]IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string supertip);
 		}
 
 	[ComVisible(false)]

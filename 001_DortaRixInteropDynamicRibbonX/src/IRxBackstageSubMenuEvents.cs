@@ -9,22 +9,22 @@ namespace DortaRix.Interop.DynamicRibbonX
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
+		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool enabled);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2)]
-		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string label);
+		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string label);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(3)]
-		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct), Out]out object imageDispOrImageMso);
+		void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct), In, Out]ref object imageDispOrImageMso);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(5)]
-		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string keytip);
+		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string keytip);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(6)]
-		void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string description);
+		void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string description);
 	}
 
 	[ComVisible(false)]

@@ -9,19 +9,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
+		void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool enabled);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2)]
-		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string label);
+		void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string label);
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(4)]
-		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out] out string keytip);
+		void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out] ref string keytip);
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetTitle([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), Out]out string title);
+		void OnGetTitle([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr), In, Out]ref string title);
 	}
 
 	[ComVisible(false)]

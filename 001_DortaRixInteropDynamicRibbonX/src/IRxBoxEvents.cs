@@ -9,7 +9,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+		void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
 	}
 
 	[ComVisible(false)]

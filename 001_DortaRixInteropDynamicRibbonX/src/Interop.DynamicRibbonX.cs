@@ -666,5 +666,30 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxToggleButtonRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxToggleButtonRegularEvents_OnGetShowLabelEventHandler _IrxToggleButtonRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetShowImageEventHandler _IrxToggleButtonRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetImageEventHandler _IrxToggleButtonRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetScreentipEventHandler _IrxToggleButtonRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetSupertipEventHandler _IrxToggleButtonRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetEnabledEventHandler _IrxToggleButtonRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetLabelEventHandler _IrxToggleButtonRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetVisibleEventHandler _IrxToggleButtonRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetKeytipEventHandler _IrxToggleButtonRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxToggleButtonRegularEvents_OnActionEventEventHandler _IrxToggleButtonRegularEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetDescriptionEventHandler _IrxToggleButtonRegularEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxToggleButtonRegularEvents_OnGetPressedEventHandler _IrxToggleButtonRegularEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
     }
 }

@@ -532,5 +532,28 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxMenuWithTitleEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxMenuWithTitleEvents_OnGetShowLabelEventHandler _IrxMenuWithTitleEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxMenuWithTitleEvents_OnGetShowImageEventHandler _IrxMenuWithTitleEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxMenuWithTitleEvents_OnGetImageEventHandler _IrxMenuWithTitleEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxMenuWithTitleEvents_OnGetScreentipEventHandler _IrxMenuWithTitleEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxMenuWithTitleEvents_OnGetSupertipEventHandler _IrxMenuWithTitleEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxMenuWithTitleEvents_OnGetEnabledEventHandler _IrxMenuWithTitleEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxMenuWithTitleEvents_OnGetLabelEventHandler _IrxMenuWithTitleEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxMenuWithTitleEvents_OnGetVisibleEventHandler _IrxMenuWithTitleEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxMenuWithTitleEvents_OnGetKeytipEventHandler _IrxMenuWithTitleEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxMenuWithTitleEvents_OnGetTitleEventHandler _IrxMenuWithTitleEvents_Event.OnGetTitle { add { add_OnGetTitle(value); } remove { remove_OnGetTitle(value); } }
 	}
 }

@@ -16,9 +16,6 @@ namespace DortaRix.Interop.DynamicRibbonX
 	public delegate void _IrxVisibleToggleButtonEvents_OnGetScreentipEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String screentip);
 
 	[ComVisible(false)]
-	public delegate void _IrxVisibleToggleButtonEvents_OnGetSupertipEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String supertip);
-
-	[ComVisible(false)]
 	public delegate void _IrxVisibleToggleButtonEvents_OnGetEnabledEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
 
 	[ComVisible(false)]

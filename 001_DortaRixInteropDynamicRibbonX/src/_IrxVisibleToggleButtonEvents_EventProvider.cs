@@ -615,5 +615,29 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxVisibleToggleButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxVisibleToggleButtonEvents_OnGetShowLabelEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetShowImageEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetImageEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetScreentipEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetSupertipEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetEnabledEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetLabelEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetKeytipEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxVisibleToggleButtonEvents_OnActionEventEventHandler _IrxVisibleToggleButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetDescriptionEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxVisibleToggleButtonEvents_OnGetPressedEventHandler _IrxVisibleToggleButtonEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
 	}
 }

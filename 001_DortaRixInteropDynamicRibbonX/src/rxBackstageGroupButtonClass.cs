@@ -62,5 +62,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie = "")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxBackstageGroupButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
     }
 }

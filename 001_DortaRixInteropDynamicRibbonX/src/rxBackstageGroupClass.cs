@@ -62,5 +62,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie = "")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetStyleEventHandler OnGetStyle;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 }

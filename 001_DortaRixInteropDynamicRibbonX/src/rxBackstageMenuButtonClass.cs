@@ -61,5 +61,13 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie = "")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageMenuButtonEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 }

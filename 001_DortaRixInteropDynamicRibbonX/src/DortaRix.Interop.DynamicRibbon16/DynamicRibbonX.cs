@@ -650,6 +650,28 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxCheckBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxCheckBoxEvents_OnGetScreentipEventHandler _IrxCheckBoxEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxCheckBoxEvents_OnGetSupertipEventHandler _IrxCheckBoxEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxCheckBoxEvents_OnGetEnabledEventHandler _IrxCheckBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxCheckBoxEvents_OnGetLabelEventHandler _IrxCheckBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxCheckBoxEvents_OnGetVisibleEventHandler _IrxCheckBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxCheckBoxEvents_OnGetKeytipEventHandler _IrxCheckBoxEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxCheckBoxEvents_OnActionEventEventHandler _IrxCheckBoxEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+		event _IrxCheckBoxEvents_OnGetDescriptionEventHandler _IrxCheckBoxEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxCheckBoxEvents_OnGetPressedEventHandler _IrxCheckBoxEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
 	}
 	#endregion Event Provider Class
 

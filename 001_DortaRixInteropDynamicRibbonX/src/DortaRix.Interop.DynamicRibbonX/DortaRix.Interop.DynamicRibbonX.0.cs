@@ -621,6 +621,31 @@ namespace DortaRix.Interop.DynamicRibbonX {
 			System.GC.SuppressFinalize(this);
 		}
 
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxDynamicMenuEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 		#endregion
+
+		event _IrxDynamicMenuEvents_OnGetShowLabelEventHandler _IrxDynamicMenuEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxDynamicMenuEvents_OnGetShowImageEventHandler _IrxDynamicMenuEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxDynamicMenuEvents_OnGetImageEventHandler _IrxDynamicMenuEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxDynamicMenuEvents_OnGetScreentipEventHandler _IrxDynamicMenuEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxDynamicMenuEvents_OnGetSupertipEventHandler _IrxDynamicMenuEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxDynamicMenuEvents_OnGetEnabledEventHandler _IrxDynamicMenuEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxDynamicMenuEvents_OnGetLabelEventHandler _IrxDynamicMenuEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxDynamicMenuEvents_OnGetVisibleEventHandler _IrxDynamicMenuEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxDynamicMenuEvents_OnGetKeytipEventHandler _IrxDynamicMenuEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxDynamicMenuEvents_OnGetDescriptionEventHandler _IrxDynamicMenuEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxDynamicMenuEvents_OnGetContentEventHandler _IrxDynamicMenuEvents_Event.OnGetContent { add { add_OnGetContent(value); } remove { remove_OnGetContent(value); } }
+		event _IrxDynamicMenuEvents_OnGetSizeEventHandler _IrxDynamicMenuEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
 	}
 }

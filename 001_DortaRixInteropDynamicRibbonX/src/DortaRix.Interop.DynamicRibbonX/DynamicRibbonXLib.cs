@@ -485,6 +485,17 @@ namespace DortaRix.Interop.DynamicRibbonX
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        event _IrxMenuRegularEvents_OnGetShowLabelEventHandler _IrxMenuRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxMenuRegularEvents_OnGetShowImageEventHandler _IrxMenuRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxMenuRegularEvents_OnGetImageEventHandler _IrxMenuRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxMenuRegularEvents_OnGetScreentipEventHandler _IrxMenuRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxMenuRegularEvents_OnGetSupertipEventHandler _IrxMenuRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxMenuRegularEvents_OnGetEnabledEventHandler _IrxMenuRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxMenuRegularEvents_OnGetLabelEventHandler _IrxMenuRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxMenuRegularEvents_OnGetVisibleEventHandler _IrxMenuRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxMenuRegularEvents_OnGetKeytipEventHandler _IrxMenuRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxMenuRegularEvents_OnGetDescriptionEventHandler _IrxMenuRegularEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
     }
     
     /// <summary>
@@ -703,6 +714,11 @@ namespace DortaRix.Interop.DynamicRibbonX
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        event _IrxSplitButtonWithTitleEvents_OnGetShowLabelEventHandler _IrxSplitButtonWithTitleEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxSplitButtonWithTitleEvents_OnGetEnabledEventHandler _IrxSplitButtonWithTitleEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxSplitButtonWithTitleEvents_OnGetVisibleEventHandler _IrxSplitButtonWithTitleEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxSplitButtonWithTitleEvents_OnGetKeytipEventHandler _IrxSplitButtonWithTitleEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
     }
     
     /// <summary>

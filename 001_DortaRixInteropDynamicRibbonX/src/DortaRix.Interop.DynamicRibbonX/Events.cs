@@ -101,6 +101,18 @@ namespace DortaRix.Interop.DynamicRibbonX
       GC.SuppressFinalize(this);
     }
 
+    void Dispose(bool disposing)
+    {
+      lock (this)
+      {
+        if (_ConnectionPoint == null) return;
+        foreach (_IrxMenuSeparatorEvents_SinkHelper sinkHelper in _EventSinkHelperList) _ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(_ConnectionPoint);
+        _ConnectionPoint = null;
+        _EventSinkHelperList = null;
+      }
+    }
+
     #endregion
   }
 }

@@ -9,10 +9,10 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
     }
 
     [ComImport, Guid("7E3B4CE7-1875-4EA5-8990-EF182092EDF0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
@@ -20,16 +20,16 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetHelperText([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string helperText);
+        void OnGetHelperText([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string helperText);
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetShowLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool showLabel);
+        void OnGetShowLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool showLabel);
     }
 
     [ComImport, Guid("D094A29D-6FF6-4A3D-AC4D-2D8757467597"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
@@ -40,22 +40,22 @@ namespace DortaRix.Interop.DynamicRibbonX
         void OnActionEvent([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+        void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] ref object imageDispOrImageMso);
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool enabled);
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string description);
+        void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string description);
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string keytip);
+        void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string keytip);
     }
 
     [ComImport, Guid("AA8D5E9F-23A4-4EAD-BD64-30268F0016A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
@@ -63,42 +63,42 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         [DispId(1)]
 [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-void OnGetShowLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool showLabel);
+void OnGetShowLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool showLabel);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetShowImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool showImage);
+        void OnGetShowImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool showImage);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(3)]
-        void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+        void OnGetImage([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] ref object imageDispOrImageMso);
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string screentip);
+        void OnGetScreentip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string screentip);
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string supertip);
+        void OnGetSupertip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string supertip);
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool enabled);
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
+        void OnGetVisible([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool visible);
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string keytip);
+        void OnGetKeytip([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string keytip);
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void OnActionEvent([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [In] ref bool pressed);
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string description);
+        void OnGetDescription([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string description);
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetPressed([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool pressed);
+        void OnGetPressed([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, ref bool pressed);
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
-        void OnGetSize([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [ComAliasName("DortaRix.Interop.DynamicRibbonX.RibbonControlSize"), Out] out RibbonControlSize size);
+        void OnGetSize([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [ComAliasName("DortaRix.Interop.DynamicRibbonX.RibbonControlSize"), In, Out] ref RibbonControlSize size);
     }
 
     [ComVisible(false)]

@@ -13,35 +13,35 @@ namespace DortaRix.Interop.DynamicRibbonX
 	{
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetShowLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+		void OnGetShowLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showLabel);
 		
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetShowImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+		void OnGetShowImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showImage);
 		
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out Object imageDispOrImageMso);
+		void OnGetImage([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] ref Object imageDispOrImageMso);
 		
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetScreentip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String screentip);
+		void OnGetScreentip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref String screentip);
 		
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetSupertip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String supertip);
+		void OnGetSupertip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref String supertip);
 		
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetEnabled([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+		void OnGetEnabled([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
 		
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String label);
+		void OnGetLabel([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref String label);
 		
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetKeytip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String keytip);
+		void OnGetKeytip([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref String keytip);
 		
 		[DispId(9)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -49,6 +49,6 @@ namespace DortaRix.Interop.DynamicRibbonX
 		
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		void OnGetDescription([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out String description);
+		void OnGetDescription([In] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref String description);
 	}
 }

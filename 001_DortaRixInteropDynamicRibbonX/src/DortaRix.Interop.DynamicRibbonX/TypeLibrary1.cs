@@ -14,7 +14,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnGetShowLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+        void OnGetShowLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showLabel);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -22,7 +22,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool enabled);
+            ref bool enabled);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -30,7 +30,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -39,7 +39,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string keytip);
+            ref string keytip);
         
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -47,7 +47,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            [ComAliasName("DortaRix.Interop.DynamicRibbonX.RibbonControlSize")] out RibbonControlSize size);
+            [ComAliasName("DortaRix.Interop.DynamicRibbonX.RibbonControlSize")] ref RibbonControlSize size);
     }
     
     [ComVisibleAttribute(false)]
@@ -99,7 +99,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool showLabel);
+            ref bool showLabel);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -107,7 +107,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool enabled);
+            ref bool enabled);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -115,7 +115,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -124,7 +124,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string keytip);
+            ref string keytip);
     }
     
     [ComVisibleAttribute(false)]
@@ -230,7 +230,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool showLabel);
+            ref bool showLabel);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -238,7 +238,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool enabled);
+            ref bool enabled);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -246,7 +246,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -255,7 +255,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string keytip);
+            ref string keytip);
     }
     
     [ComVisibleAttribute(false)]
@@ -296,11 +296,11 @@ namespace DortaRix.Interop.DynamicRibbonX
         
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnGetVisible([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnGetLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -309,7 +309,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string keytip);
+            ref string keytip);
     }
     
     [ComVisibleAttribute(false)]
@@ -348,7 +348,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
     }
     
     [ComVisibleAttribute(false)]
@@ -371,11 +371,11 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnGetLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+        void OnGetLabel([In()] [MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
     }
     
     [ComVisibleAttribute(false)]
@@ -407,7 +407,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string label);
+            ref string label);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -415,7 +415,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -424,7 +424,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string helperText);
+            ref string helperText);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -432,7 +432,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool showLabel);
+            ref bool showLabel);
     }
     
     [ComVisibleAttribute(false)]
@@ -479,7 +479,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.Struct)] 
-            out object imageDispOrImageMso);
+            ref object imageDispOrImageMso);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -487,7 +487,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool enabled);
+            ref bool enabled);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -496,7 +496,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string label);
+            ref string label);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -504,7 +504,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [In()] 
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
-            out bool visible);
+            ref bool visible);
         
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -513,7 +513,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string description);
+            ref string description);
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -522,7 +522,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             [MarshalAs(UnmanagedType.Interface)] 
             IRibbonControl control, 
             [MarshalAs(UnmanagedType.BStr)] 
-            out string keytip);
+            ref string keytip);
     }
     
     

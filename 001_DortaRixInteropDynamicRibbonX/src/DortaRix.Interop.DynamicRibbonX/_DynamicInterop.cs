@@ -165,28 +165,28 @@ namespace DortaRix.Interop.DynamicRibbonX
         [DispId(1)]
         void OnGetScreentip(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string screentip);
+            [MarshalAs(UnmanagedType.BStr)] ref string screentip);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(2)]
         void OnGetSupertip(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string supertip);
+            [MarshalAs(UnmanagedType.BStr)] ref string supertip);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(3)]
-        void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(4)]
         void OnGetLabel(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string label);
+            [MarshalAs(UnmanagedType.BStr)] ref string label);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(5)]
-        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(6)]
         void OnGetKeytip(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string keytip);
+            [MarshalAs(UnmanagedType.BStr)] ref string keytip);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(7)]
         void OnActionEvent(
@@ -196,10 +196,10 @@ namespace DortaRix.Interop.DynamicRibbonX
         [DispId(8)]
         void OnGetDescription(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string description);
+            [MarshalAs(UnmanagedType.BStr)] ref string description);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(9)]
-        void OnGetPressed([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool pressed);
+        void OnGetPressed([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool pressed);
     }
 
     [ComVisible(false)]
@@ -248,25 +248,25 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1)]
-        void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(2)]
         void OnGetLabel(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string label);
+            [MarshalAs(UnmanagedType.BStr)] ref string label);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(3)]
-        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(4)]
         void OnGetKeytip(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string keytip);
+            [MarshalAs(UnmanagedType.BStr)] ref string keytip);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(5)]
         void OnGetText(
             [In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string text);
+            [MarshalAs(UnmanagedType.BStr)] ref string text);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(6)]
         void OnChangeEvent(

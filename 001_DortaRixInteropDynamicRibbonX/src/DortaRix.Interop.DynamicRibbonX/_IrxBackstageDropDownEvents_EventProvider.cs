@@ -605,5 +605,26 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageDropDownEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxBackstageDropDownEvents_OnGetEnabledEventHandler _IrxBackstageDropDownEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageDropDownEvents_OnGetLabelEventHandler _IrxBackstageDropDownEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageDropDownEvents_OnGetVisibleEventHandler _IrxBackstageDropDownEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxBackstageDropDownEvents_OnActionEventEventHandler _IrxBackstageDropDownEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxBackstageDropDownEvents_OnGetScreentipEventHandler _IrxBackstageDropDownEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxBackstageDropDownEvents_OnGetSupertipEventHandler _IrxBackstageDropDownEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxBackstageDropDownEvents_OnGetKeytipEventHandler _IrxBackstageDropDownEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageDropDownEvents_OnGetSelectedItemIndexEventHandler _IrxBackstageDropDownEvents_Event.OnGetSelectedItemIndex { add { add_OnGetSelectedItemIndex(value); } remove { remove_OnGetSelectedItemIndex(value); } }
     }
 }

@@ -710,5 +710,17 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             GC.SuppressFinalize(this);
         }
+
+        event _IrxDynamicMenuRegularEvents_OnGetShowLabelEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetShowImageEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetImageEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetScreentipEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetSupertipEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetEnabledEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetLabelEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetVisibleEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetKeytipEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetDescriptionEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxDynamicMenuRegularEvents_OnGetContentEventHandler _IrxDynamicMenuRegularEvents_Event.OnGetContent { add { add_OnGetContent(value); } remove { remove_OnGetContent(value); } }
     }
 }

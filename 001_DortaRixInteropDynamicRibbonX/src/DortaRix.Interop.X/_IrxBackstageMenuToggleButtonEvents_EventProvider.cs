@@ -204,6 +204,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageMenuToggleButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void remove_OnActionEvent(_IrxBackstageMenuToggleButtonEvents_OnActionEventEventHandler A_1)
         {
             Monitor.Enter(this);
@@ -536,5 +548,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) A_1;
         }
+
+        event _IrxBackstageMenuToggleButtonEvents_OnActionEventEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetDescriptionEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetEnabledEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetImageEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetKeytipEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetLabelEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetPressedEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
+        event _IrxBackstageMenuToggleButtonEvents_OnGetVisibleEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
     }
 }

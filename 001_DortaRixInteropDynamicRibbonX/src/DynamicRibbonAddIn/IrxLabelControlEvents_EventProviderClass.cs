@@ -266,5 +266,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 		}
 
 		#endregion
+
+		event _IrxLabelControlEvents_OnGetShowLabelEventHandler _IrxLabelControlEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxLabelControlEvents_OnGetScreentipEventHandler _IrxLabelControlEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxLabelControlEvents_OnGetSupertipEventHandler _IrxLabelControlEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxLabelControlEvents_OnGetEnabledEventHandler _IrxLabelControlEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxLabelControlEvents_OnGetLabelEventHandler _IrxLabelControlEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxLabelControlEvents_OnGetVisibleEventHandler _IrxLabelControlEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
 	}
 }

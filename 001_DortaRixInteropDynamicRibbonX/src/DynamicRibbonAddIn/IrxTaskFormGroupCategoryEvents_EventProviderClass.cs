@@ -113,5 +113,8 @@ namespace DortaRix.Interop.DynamicRibbonX
 		}
 
 		#endregion
+
+		event _IrxTaskFormGroupCategoryEvents_OnGetVisibleEventHandler _IrxTaskFormGroupCategoryEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxTaskFormGroupCategoryEvents_OnGetLabelEventHandler _IrxTaskFormGroupCategoryEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
 	}
 }

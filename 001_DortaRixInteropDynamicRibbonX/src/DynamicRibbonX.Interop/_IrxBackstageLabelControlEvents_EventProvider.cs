@@ -197,5 +197,9 @@ namespace DortaRix.Interop.DynamicRibbonX
 		{
 			System.GC.SuppressFinalize(this);
 		}
+
+		event _IrxBackstageLabelControlEvents_OnGetEnabledEventHandler _IrxBackstageLabelControlEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxBackstageLabelControlEvents_OnGetLabelEventHandler _IrxBackstageLabelControlEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxBackstageLabelControlEvents_OnGetVisibleEventHandler _IrxBackstageLabelControlEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
 	}
 }

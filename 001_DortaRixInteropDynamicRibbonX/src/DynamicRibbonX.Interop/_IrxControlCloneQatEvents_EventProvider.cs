@@ -605,5 +605,17 @@ namespace DortaRix.Interop.DynamicRibbonX
 		{
 			System.GC.SuppressFinalize(this);
 		}
+
+		event _IrxControlCloneQatEvents_OnGetShowLabelEventHandler _IrxControlCloneQatEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxControlCloneQatEvents_OnGetShowImageEventHandler _IrxControlCloneQatEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxControlCloneQatEvents_OnGetImageEventHandler _IrxControlCloneQatEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxControlCloneQatEvents_OnGetScreentipEventHandler _IrxControlCloneQatEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxControlCloneQatEvents_OnGetSupertipEventHandler _IrxControlCloneQatEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxControlCloneQatEvents_OnGetEnabledEventHandler _IrxControlCloneQatEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxControlCloneQatEvents_OnGetLabelEventHandler _IrxControlCloneQatEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxControlCloneQatEvents_OnGetVisibleEventHandler _IrxControlCloneQatEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxControlCloneQatEvents_OnGetKeytipEventHandler _IrxControlCloneQatEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxControlCloneQatEvents_OnGetDescriptionEventHandler _IrxControlCloneQatEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxControlCloneQatEvents_OnGetSizeEventHandler _IrxControlCloneQatEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
 	}
 }

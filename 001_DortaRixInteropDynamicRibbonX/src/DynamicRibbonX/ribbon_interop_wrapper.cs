@@ -937,5 +937,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 			typeof(_IrxButtonEvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
+
+		event _IrxButtonEvents_OnGetShowLabelEventHandler _IrxButtonEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxButtonEvents_OnGetShowImageEventHandler _IrxButtonEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxButtonEvents_OnGetImageEventHandler _IrxButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxButtonEvents_OnGetScreentipEventHandler _IrxButtonEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxButtonEvents_OnGetSupertipEventHandler _IrxButtonEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxButtonEvents_OnGetEnabledEventHandler _IrxButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxButtonEvents_OnGetLabelEventHandler _IrxButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxButtonEvents_OnGetVisibleEventHandler _IrxButtonEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxButtonEvents_OnGetKeytipEventHandler _IrxButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxButtonEvents_OnActionEventEventHandler _IrxButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+		event _IrxButtonEvents_OnGetDescriptionEventHandler _IrxButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxButtonEvents_OnGetSizeEventHandler _IrxButtonEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
 	}
 }

@@ -644,5 +644,27 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxControlCloneRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxControlCloneRegularEvents_OnGetShowLabelEventHandler _IrxControlCloneRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxControlCloneRegularEvents_OnGetShowImageEventHandler _IrxControlCloneRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxControlCloneRegularEvents_OnGetImageEventHandler _IrxControlCloneRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxControlCloneRegularEvents_OnGetScreentipEventHandler _IrxControlCloneRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxControlCloneRegularEvents_OnGetSupertipEventHandler _IrxControlCloneRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxControlCloneRegularEvents_OnGetEnabledEventHandler _IrxControlCloneRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxControlCloneRegularEvents_OnGetLabelEventHandler _IrxControlCloneRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxControlCloneRegularEvents_OnGetVisibleEventHandler _IrxControlCloneRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxControlCloneRegularEvents_OnGetKeytipEventHandler _IrxControlCloneRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
     }
 }

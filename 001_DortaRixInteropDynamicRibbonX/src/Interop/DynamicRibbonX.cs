@@ -137,6 +137,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxMenuEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxMenuEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxMenuEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxMenuEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxMenuEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxMenuEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxMenuEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxMenuEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxMenuEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxMenuEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxMenuEvents_OnGetSizeEventHandler OnGetSize;
     }
 
     [Guid("D6A17B4B-926D-4AD6-A37F-00C8C0859028")]
@@ -205,6 +217,17 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxMenuRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxMenuRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxMenuRegularEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxMenuRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxMenuRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxMenuRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxMenuRegularEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxMenuRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxMenuRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxMenuRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
     }
 
     [Guid("84145208-F58C-4FD0-9E98-86B91A4BDA45")]
@@ -340,6 +363,8 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxMenuSeparatorEvents_OnGetTitleEventHandler OnGetTitle;
     }
 
     [Guid("202D1836-6846-42BE-8695-67FB135779D2")]

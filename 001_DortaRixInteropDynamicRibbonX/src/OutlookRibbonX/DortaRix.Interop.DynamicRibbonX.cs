@@ -69,6 +69,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void DortaRix.Interop.DynamicRibbonX.IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshale" +
             "rs, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event _IrxBoxEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 
     [ComImport()]
@@ -138,6 +140,19 @@ namespace DortaRix.Interop.DynamicRibbonX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void DortaRix.Interop.DynamicRibbonX.IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshale" +
             "rs, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event _IrxButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxButtonEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxButtonEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxButtonEvents_OnGetSizeEventHandler OnGetSize;
     }
 
     [ComImport()]
@@ -207,6 +222,13 @@ namespace DortaRix.Interop.DynamicRibbonX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void DortaRix.Interop.DynamicRibbonX.IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshale" +
             "rs, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageSubMenuEvents_OnGetDescriptionEventHandler OnGetDescription;
     }
 
     [ComImport()]
@@ -276,6 +298,12 @@ namespace DortaRix.Interop.DynamicRibbonX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void DortaRix.Interop.DynamicRibbonX.IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshale" +
             "rs, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event _IrxBackstageTabEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageTabEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageTabEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageTabEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageTabEvents_OnGetTitleEventHandler OnGetTitle;
     }
 
     [ComImport()]
@@ -345,6 +373,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void DortaRix.Interop.DynamicRibbonX.IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshale" +
             "rs, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event _IrxButtonGroupEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 
     [Guid("DC6138C6-6A7E-419F-91A2-420EC1160EDB")]

@@ -778,6 +778,30 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxEditBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxEditBoxEvents_OnGetShowLabelEventHandler _IrxEditBoxEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxEditBoxEvents_OnGetShowImageEventHandler _IrxEditBoxEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxEditBoxEvents_OnGetImageEventHandler _IrxEditBoxEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxEditBoxEvents_OnGetScreentipEventHandler _IrxEditBoxEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxEditBoxEvents_OnGetSupertipEventHandler _IrxEditBoxEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxEditBoxEvents_OnGetEnabledEventHandler _IrxEditBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxEditBoxEvents_OnGetLabelEventHandler _IrxEditBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxEditBoxEvents_OnGetVisibleEventHandler _IrxEditBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxEditBoxEvents_OnGetKeytipEventHandler _IrxEditBoxEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxEditBoxEvents_OnGetTextEventHandler _IrxEditBoxEvents_Event.OnGetText { add { add_OnGetText(value); } remove { remove_OnGetText(value); } }
+        event _IrxEditBoxEvents_OnChangeEventEventHandler _IrxEditBoxEvents_Event.OnChangeEvent { add { add_OnChangeEvent(value); } remove { remove_OnChangeEvent(value); } }
     }
 
     /////////////////////////////////////////////////////////////////////////////

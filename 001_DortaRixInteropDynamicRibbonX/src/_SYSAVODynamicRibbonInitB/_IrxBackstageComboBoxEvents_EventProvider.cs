@@ -355,5 +355,12 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        event _IrxBackstageComboBoxEvents_OnGetEnabledEventHandler _IrxBackstageComboBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageComboBoxEvents_OnGetLabelEventHandler _IrxBackstageComboBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageComboBoxEvents_OnGetVisibleEventHandler _IrxBackstageComboBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxBackstageComboBoxEvents_OnGetKeytipEventHandler _IrxBackstageComboBoxEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageComboBoxEvents_OnGetTextEventHandler _IrxBackstageComboBoxEvents_Event.OnGetText { add { add_OnGetText(value); } remove { remove_OnGetText(value); } }
+        event _IrxBackstageComboBoxEvents_OnChangeEventEventHandler _IrxBackstageComboBoxEvents_Event.OnChangeEvent { add { add_OnChangeEvent(value); } remove { remove_OnChangeEvent(value); } }
     }
 }

@@ -105,5 +105,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        event _IrxGroupBoxEvents_OnGetLabelEventHandler _IrxGroupBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
     }
 }

@@ -255,5 +255,10 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        event _IrxTaskFormGroupEvents_OnGetLabelEventHandler _IrxTaskFormGroupEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxTaskFormGroupEvents_OnGetVisibleEventHandler _IrxTaskFormGroupEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxTaskFormGroupEvents_OnGetHelperTextEventHandler _IrxTaskFormGroupEvents_Event.OnGetHelperText { add { add_OnGetHelperText(value); } remove { remove_OnGetHelperText(value); } }
+        event _IrxTaskFormGroupEvents_OnGetShowLabelEventHandler _IrxTaskFormGroupEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
     }
 }

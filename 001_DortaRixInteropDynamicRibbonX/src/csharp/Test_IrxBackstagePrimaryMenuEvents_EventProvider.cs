@@ -17,6 +17,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstagePrimaryMenuEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         
         #region IIrxBackstagePrimaryMenuEvents_Event Member
         
@@ -349,5 +361,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        event _IrxBackstagePrimaryMenuEvents_OnGetEnabledEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetLabelEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetVisibleEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetImageEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetKeytipEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetScreentipEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxBackstagePrimaryMenuEvents_OnGetSupertipEventHandler _IrxBackstagePrimaryMenuEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
     }
 }

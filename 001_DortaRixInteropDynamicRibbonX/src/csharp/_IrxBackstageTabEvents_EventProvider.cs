@@ -17,6 +17,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageTabEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         
         #region IIrxBackstageTabEvents_Event Member
         
@@ -259,5 +271,11 @@ namespace DortaRix.Interop.DynamicRibbonX
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        event _IrxBackstageTabEvents_OnGetEnabledEventHandler _IrxBackstageTabEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageTabEvents_OnGetLabelEventHandler _IrxBackstageTabEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageTabEvents_OnGetVisibleEventHandler _IrxBackstageTabEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxBackstageTabEvents_OnGetKeytipEventHandler _IrxBackstageTabEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageTabEvents_OnGetTitleEventHandler _IrxBackstageTabEvents_Event.OnGetTitle { add { add_OnGetTitle(value); } remove { remove_OnGetTitle(value); } }
     }
 }

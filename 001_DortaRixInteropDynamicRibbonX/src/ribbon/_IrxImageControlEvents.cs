@@ -11,19 +11,19 @@ public interface _IrxImageControlEvents
 {
     [DispId(1)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+    void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
 
     [DispId(2)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+    void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
 
     [DispId(3)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+    void OnGetImage([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.Struct)] ref object imageDispOrImageMso);
 
     [DispId(4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetAltText([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string alternativeText);
+    void OnGetAltText([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string alternativeText);
 }
 
 [ComVisible(false)]

@@ -11,27 +11,27 @@ public interface _IrxLabelControlEvents
 {
     [DispId(1)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetShowLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+    void OnGetShowLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showLabel);
 
     [DispId(2)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetScreentip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string screentip);
+    void OnGetScreentip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string screentip);
 
     [DispId(3)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetSupertip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string supertip);
+    void OnGetSupertip([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string supertip);
 
     [DispId(4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+    void OnGetEnabled([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
 
     [DispId(5)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string label);
+    void OnGetLabel([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] ref string label);
 
     [DispId(6)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-    void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+    void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
 }
 
 [ComVisible(false)]

@@ -201,6 +201,21 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxCommandEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxCommandEvents_OnActionEventEventHandler _IrxCommandEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxCommandEvents_OnGetEnabledEventHandler _IrxCommandEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
     }
 
 

@@ -677,6 +677,29 @@ namespace DortaRix.Interop.DynamicRibbonX
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxVisibleButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxVisibleButtonEvents_OnGetShowLabelEventHandler _IrxVisibleButtonEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxVisibleButtonEvents_OnGetShowImageEventHandler _IrxVisibleButtonEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxVisibleButtonEvents_OnGetImageEventHandler _IrxVisibleButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxVisibleButtonEvents_OnGetScreentipEventHandler _IrxVisibleButtonEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxVisibleButtonEvents_OnGetSupertipEventHandler _IrxVisibleButtonEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxVisibleButtonEvents_OnGetEnabledEventHandler _IrxVisibleButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxVisibleButtonEvents_OnGetLabelEventHandler _IrxVisibleButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxVisibleButtonEvents_OnGetKeytipEventHandler _IrxVisibleButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxVisibleButtonEvents_OnActionEventEventHandler _IrxVisibleButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxVisibleButtonEvents_OnGetDescriptionEventHandler _IrxVisibleButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
     }
 
 

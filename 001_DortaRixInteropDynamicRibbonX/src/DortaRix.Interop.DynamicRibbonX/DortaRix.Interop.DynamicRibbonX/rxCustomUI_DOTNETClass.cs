@@ -69,5 +69,9 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
+
+        public virtual extern event _IrxCustomUI_DOTNET_Events_OnLoadEventEventHandler OnLoadEvent;
+        public virtual extern event _IrxCustomUI_DOTNET_Events_OnLoadImageEventEventHandler OnLoadImageEvent;
+        public virtual extern event _IrxCustomUI_DOTNET_Events_OnCallbackErrorEventEventHandler OnCallbackErrorEvent;
     }
 }

@@ -14,73 +14,73 @@ namespace DortaRix.Interop.DynamicRibbonX
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetShowLabel(
             [In, MarshalAs(UnmanagedType.Interface)]
-            IRibbonControl control, out bool showLabel);
+            IRibbonControl control, ref bool showLabel);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetShowImage(
             [In, MarshalAs(UnmanagedType.Interface)]
-            IRibbonControl control, out bool showImage);
+            IRibbonControl control, ref bool showImage);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetImage(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control, 
-            [MarshalAs(UnmanagedType.Struct)][Out]
-            out object imageDispOrImageMso);
+            [MarshalAs(UnmanagedType.Struct)][In, Out]
+            ref object imageDispOrImageMso);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetScreentip(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)][Out]
-            out string screentip);
+            [MarshalAs(UnmanagedType.BStr)][In, Out]
+            ref string screentip);
         
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetSupertip(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)][Out]
-            out string supertip);
+            [MarshalAs(UnmanagedType.BStr)][In, Out]
+            ref string supertip);
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetEnabled(
             [In, MarshalAs(UnmanagedType.Interface)]
-            IRibbonControl control, out bool enabled);
+            IRibbonControl control, ref bool enabled);
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetLabel(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)][Out]
-            out string label);
+            [MarshalAs(UnmanagedType.BStr)][In, Out]
+            ref string label);
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetVisible(
             [In, MarshalAs(UnmanagedType.Interface)]
-            IRibbonControl control, out bool visible);
+            IRibbonControl control, ref bool visible);
         
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetKeytip(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)][Out]
-            out string keytip);
+            [MarshalAs(UnmanagedType.BStr)][In, Out]
+            ref string keytip);
         
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnGetDescription(
             [In, MarshalAs(UnmanagedType.Interface)]
             IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)][Out]
-            out string description);
+            [MarshalAs(UnmanagedType.BStr)][In, Out]
+            ref string description);
         
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

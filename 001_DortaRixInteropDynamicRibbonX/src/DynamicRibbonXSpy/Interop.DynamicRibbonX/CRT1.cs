@@ -35,5 +35,13 @@ namespace DortaRix.Interop.DynamicRibbonX {
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([Out, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxBackstagePrimaryMenuEvents_OnGetSupertipEventHandler OnGetSupertip;
     }
 }

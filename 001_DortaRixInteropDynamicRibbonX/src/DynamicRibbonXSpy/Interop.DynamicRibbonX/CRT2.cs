@@ -35,5 +35,13 @@ namespace DortaRix.Interop.DynamicRibbonX {
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([Out, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetPressedEventHandler OnGetPressed;
+        public virtual extern event _IrxBackstageMenuCheckBoxEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 }

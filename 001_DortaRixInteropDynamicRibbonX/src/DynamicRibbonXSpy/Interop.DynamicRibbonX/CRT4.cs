@@ -35,5 +35,14 @@ namespace DortaRix.Interop.DynamicRibbonX {
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
+
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxBackstageRegularButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
     }
 }

@@ -486,5 +486,26 @@ internal sealed partial class _IrxHyperlinkEvents_EventProvider : _IrxHyperlinkE
         // Suppress any future finalize, since all of our unmanaged resources are released.
         System.GC.SuppressFinalize(this);
     }
+
+    void Finalize()
+    {
+        lock (this)
+        {
+            if (m_ConnectionPoint == null) return;
+            foreach (_IrxHyperlinkEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
+    }
+
+    event _IrxHyperlinkEvents_OnGetEnabledEventHandler _IrxHyperlinkEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+    event _IrxHyperlinkEvents_OnGetVisibleEventHandler _IrxHyperlinkEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+    event _IrxHyperlinkEvents_OnGetKeytipEventHandler _IrxHyperlinkEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+    event _IrxHyperlinkEvents_OnGetLabelEventHandler _IrxHyperlinkEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+    event _IrxHyperlinkEvents_OnGetTargetEventHandler _IrxHyperlinkEvents_Event.OnGetTarget { add { add_OnGetTarget(value); } remove { remove_OnGetTarget(value); } }
+    event _IrxHyperlinkEvents_OnGetImageEventHandler _IrxHyperlinkEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+    event _IrxHyperlinkEvents_OnGetScreentipEventHandler _IrxHyperlinkEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+    event _IrxHyperlinkEvents_OnGetSupertipEventHandler _IrxHyperlinkEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
 }
 }

@@ -539,5 +539,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         #endregion
+
+        event _IrxBackstageGroupButtonEvents_OnActionEventEventHandler _IrxBackstageGroupButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetEnabledEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetLabelEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetVisibleEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetKeytipEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetImageEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetScreentipEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxBackstageGroupButtonEvents_OnGetSupertipEventHandler _IrxBackstageGroupButtonEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
     }
 }

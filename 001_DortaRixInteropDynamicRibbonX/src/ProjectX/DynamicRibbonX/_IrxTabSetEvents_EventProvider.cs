@@ -98,5 +98,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         #endregion
+
+        event _IrxTabSetEvents_OnGetVisibleEventHandler _IrxTabSetEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
     }
 }

@@ -726,6 +726,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 		{
 			System.GC.SuppressFinalize(this);
 		}
+
+		event _IrxButtonRegularEvents_OnGetShowLabelEventHandler _IrxButtonRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxButtonRegularEvents_OnGetShowImageEventHandler _IrxButtonRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxButtonRegularEvents_OnGetImageEventHandler _IrxButtonRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxButtonRegularEvents_OnGetScreentipEventHandler _IrxButtonRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxButtonRegularEvents_OnGetSupertipEventHandler _IrxButtonRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxButtonRegularEvents_OnGetEnabledEventHandler _IrxButtonRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxButtonRegularEvents_OnGetLabelEventHandler _IrxButtonRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxButtonRegularEvents_OnGetVisibleEventHandler _IrxButtonRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxButtonRegularEvents_OnGetKeytipEventHandler _IrxButtonRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxButtonRegularEvents_OnActionEventEventHandler _IrxButtonRegularEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+		event _IrxButtonRegularEvents_OnGetDescriptionEventHandler _IrxButtonRegularEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
 	}
 
 }

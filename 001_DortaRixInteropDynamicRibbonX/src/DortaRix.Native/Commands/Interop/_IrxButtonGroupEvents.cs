@@ -12,6 +12,6 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
     }
 }

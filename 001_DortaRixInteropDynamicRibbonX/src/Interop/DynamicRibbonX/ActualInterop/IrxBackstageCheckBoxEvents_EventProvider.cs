@@ -555,5 +555,15 @@ namespace DortaRix.Interop.DynamicRibbonX
       typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
       System.GC.SuppressFinalize((object) this);
     }
+
+    event _IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetLabelEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+    event _IrxBackstageCheckBoxEvents_OnActionEventEventHandler _IrxBackstageCheckBoxEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+    event _IrxBackstageCheckBoxEvents_OnGetPressedEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
   }
 }

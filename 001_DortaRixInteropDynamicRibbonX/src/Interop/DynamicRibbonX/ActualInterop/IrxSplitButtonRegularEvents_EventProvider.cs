@@ -320,5 +320,10 @@ namespace DortaRix.Interop.DynamicRibbonX
       typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
       System.GC.SuppressFinalize((object) this);
     }
+
+    event _IrxSplitButtonRegularEvents_OnGetShowLabelEventHandler _IrxSplitButtonRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+    event _IrxSplitButtonRegularEvents_OnGetEnabledEventHandler _IrxSplitButtonRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+    event _IrxSplitButtonRegularEvents_OnGetVisibleEventHandler _IrxSplitButtonRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+    event _IrxSplitButtonRegularEvents_OnGetKeytipEventHandler _IrxSplitButtonRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
   }
 }

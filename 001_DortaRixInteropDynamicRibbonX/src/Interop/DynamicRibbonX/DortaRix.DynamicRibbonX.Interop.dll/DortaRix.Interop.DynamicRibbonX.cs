@@ -39,6 +39,17 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxMenuWithTitleEvents_OnGetTitleEventHandler OnGetTitle;
     }
 
     [ComImport, Guid("9FCABBFC-B021-46B8-9FD0-E5FE479340DA"), TypeLibType((short) 2), ClassInterface((short) 0)]

@@ -71,6 +71,9 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskGroupCategoryEvents_OnGetLabelEventHandler OnGetLabel;
     }
 
 
@@ -140,6 +143,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxTaskGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxTaskGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
     }
 
     [ComImport]
@@ -208,6 +216,13 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxTaskFormGroupTaskEvents_OnGetKeytipEventHandler OnGetKeytip;
     }
 
     
@@ -277,6 +292,9 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxTaskFormGroupCategoryEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskFormGroupCategoryEvents_OnGetLabelEventHandler OnGetLabel;
     }
 
 
@@ -346,5 +364,10 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
     }
 }

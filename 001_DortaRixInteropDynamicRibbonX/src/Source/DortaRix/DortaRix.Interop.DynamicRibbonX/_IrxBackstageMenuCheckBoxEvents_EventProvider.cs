@@ -487,6 +487,26 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.Finalize();
             GC.SuppressFinalize(this);
         }//Dispose
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageMenuCheckBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxBackstageMenuCheckBoxEvents_OnActionEventEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetDescriptionEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetEnabledEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetKeytipEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetLabelEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetPressedEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
+        event _IrxBackstageMenuCheckBoxEvents_OnGetVisibleEventHandler _IrxBackstageMenuCheckBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
     }//_IrxBackstageMenuCheckBoxEvents_EventProvider
 
 }//Namespace

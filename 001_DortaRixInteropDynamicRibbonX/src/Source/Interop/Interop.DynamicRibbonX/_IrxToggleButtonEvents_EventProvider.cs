@@ -977,5 +977,19 @@ namespace DortaRix.Interop.DynamicRibbonX {
             GC.SuppressFinalize(this);
         }
 
+
+        event _IrxToggleButtonEvents_OnGetShowLabelEventHandler _IrxToggleButtonEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxToggleButtonEvents_OnGetShowImageEventHandler _IrxToggleButtonEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxToggleButtonEvents_OnGetImageEventHandler _IrxToggleButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxToggleButtonEvents_OnGetScreentipEventHandler _IrxToggleButtonEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxToggleButtonEvents_OnGetSupertipEventHandler _IrxToggleButtonEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxToggleButtonEvents_OnGetEnabledEventHandler _IrxToggleButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxToggleButtonEvents_OnGetLabelEventHandler _IrxToggleButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxToggleButtonEvents_OnGetVisibleEventHandler _IrxToggleButtonEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxToggleButtonEvents_OnGetKeytipEventHandler _IrxToggleButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxToggleButtonEvents_OnActionEventEventHandler _IrxToggleButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxToggleButtonEvents_OnGetDescriptionEventHandler _IrxToggleButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxToggleButtonEvents_OnGetPressedEventHandler _IrxToggleButtonEvents_Event.OnGetPressed { add { add_OnGetPressed(value); } remove { remove_OnGetPressed(value); } }
+        event _IrxToggleButtonEvents_OnGetSizeEventHandler _IrxToggleButtonEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
     }
 }

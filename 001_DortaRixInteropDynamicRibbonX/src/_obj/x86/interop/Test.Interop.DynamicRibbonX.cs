@@ -159,6 +159,22 @@ namespace DortaRix.Interop.DynamicRibbonX {
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxCustomUI_VBA_Events_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxCustomUI_VBA_Events_OnLoadEventEventHandler _IrxCustomUI_VBA_Events_Event.OnLoadEvent { add { add_OnLoadEvent(value); } remove { remove_OnLoadEvent(value); } }
+		event _IrxCustomUI_VBA_Events_OnLoadImageEventEventHandler _IrxCustomUI_VBA_Events_Event.OnLoadImageEvent { add { add_OnLoadImageEvent(value); } remove { remove_OnLoadImageEvent(value); } }
+		event _IrxCustomUI_VBA_Events_OnCallbackErrorEventEventHandler _IrxCustomUI_VBA_Events_Event.OnCallbackErrorEvent { add { add_OnCallbackErrorEvent(value); } remove { remove_OnCallbackErrorEvent(value); } }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
@@ -349,6 +365,22 @@ namespace DortaRix.Interop.DynamicRibbonX {
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxCustomUI_COM_Events_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxCustomUI_COM_Events_OnLoadEventEventHandler _IrxCustomUI_COM_Events_Event.OnLoadEvent { add { add_OnLoadEvent(value); } remove { remove_OnLoadEvent(value); } }
+		event _IrxCustomUI_COM_Events_OnLoadImageEventEventHandler _IrxCustomUI_COM_Events_Event.OnLoadImageEvent { add { add_OnLoadImageEvent(value); } remove { remove_OnLoadImageEvent(value); } }
+		event _IrxCustomUI_COM_Events_OnCallbackErrorEventEventHandler _IrxCustomUI_COM_Events_Event.OnCallbackErrorEvent { add { add_OnCallbackErrorEvent(value); } remove { remove_OnCallbackErrorEvent(value); } }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]

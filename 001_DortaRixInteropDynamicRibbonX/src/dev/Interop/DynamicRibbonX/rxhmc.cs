@@ -55,5 +55,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
 
 		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxHyperlinkEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxHyperlinkEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxHyperlinkEvents_OnGetKeytipEventHandler OnGetKeytip;
+		public virtual extern event _IrxHyperlinkEvents_OnGetLabelEventHandler OnGetLabel;
+		public virtual extern event _IrxHyperlinkEvents_OnGetTargetEventHandler OnGetTarget;
+		public virtual extern event _IrxHyperlinkEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxHyperlinkEvents_OnGetScreentipEventHandler OnGetScreentip;
+		public virtual extern event _IrxHyperlinkEvents_OnGetSupertipEventHandler OnGetSupertip;
 	}
 }

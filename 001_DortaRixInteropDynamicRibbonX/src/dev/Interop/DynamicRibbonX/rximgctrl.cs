@@ -54,5 +54,10 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		public virtual extern event _IrxImageControlEvents_OnGetEnabledEventHandler OnGetEnabled;
+		public virtual extern event _IrxImageControlEvents_OnGetVisibleEventHandler OnGetVisible;
+		public virtual extern event _IrxImageControlEvents_OnGetImageEventHandler OnGetImage;
+		public virtual extern event _IrxImageControlEvents_OnGetAltTextEventHandler OnGetAltText;
 	}
 }

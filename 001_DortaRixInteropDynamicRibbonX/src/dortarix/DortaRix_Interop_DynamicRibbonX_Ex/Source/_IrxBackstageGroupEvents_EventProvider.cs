@@ -367,5 +367,23 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxBackstageGroupEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxBackstageGroupEvents_OnGetLabelEventHandler _IrxBackstageGroupEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxBackstageGroupEvents_OnGetHelperTextEventHandler _IrxBackstageGroupEvents_Event.OnGetHelperText { add { add_OnGetHelperText(value); } remove { remove_OnGetHelperText(value); } }
+		event _IrxBackstageGroupEvents_OnGetShowLabelEventHandler _IrxBackstageGroupEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxBackstageGroupEvents_OnGetStyleEventHandler _IrxBackstageGroupEvents_Event.OnGetStyle { add { add_OnGetStyle(value); } remove { remove_OnGetStyle(value); } }
+		event _IrxBackstageGroupEvents_OnGetVisibleEventHandler _IrxBackstageGroupEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
     }
 }

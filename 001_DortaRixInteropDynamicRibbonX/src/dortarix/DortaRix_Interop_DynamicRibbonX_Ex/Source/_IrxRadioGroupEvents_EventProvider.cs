@@ -47,10 +47,10 @@ namespace DortaRix.Interop.DynamicRibbonX
 				m_OnGetVisibleDelegate(A_1,out A_2);
 		}
 		
-		public void OnActionEvent(IRibbonControl A_1,int A_2,ref bool A_3)
+		public void OnActionEvent(IRibbonControl A_1,ref string A_2,int A_3)
 		{
 			if (m_OnActionEventDelegate != null)
-				m_OnActionEventDelegate(A_1,A_2,out A_3);
+				m_OnActionEventDelegate(A_1,ref A_2,A_3);
 		}
 		
 		public void OnGetKeytip(IRibbonControl A_1,ref string A_2)
@@ -427,5 +427,24 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxRadioGroupEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxRadioGroupEvents_OnGetEnabledEventHandler _IrxRadioGroupEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxRadioGroupEvents_OnGetLabelEventHandler _IrxRadioGroupEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxRadioGroupEvents_OnGetVisibleEventHandler _IrxRadioGroupEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxRadioGroupEvents_OnActionEventEventHandler _IrxRadioGroupEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+		event _IrxRadioGroupEvents_OnGetKeytipEventHandler _IrxRadioGroupEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxRadioGroupEvents_OnGetSelectedItemIndexEventHandler _IrxRadioGroupEvents_Event.OnGetSelectedItemIndex { add { add_OnGetSelectedItemIndex(value); } remove { remove_OnGetSelectedItemIndex(value); } }
     }
 }

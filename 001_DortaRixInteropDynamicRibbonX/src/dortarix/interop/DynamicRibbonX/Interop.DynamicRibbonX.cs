@@ -66,6 +66,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageComboBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageComboBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageComboBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageComboBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageComboBoxEvents_OnGetTextEventHandler OnGetText;
+        public virtual extern event _IrxBackstageComboBoxEvents_OnChangeEventEventHandler OnChangeEvent;
     }
 
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageEditBoxEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("EC20BC5B-0E6D-4277-9BA5-D1D1E3C9384A"), ComImport()]
@@ -130,6 +137,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageEditBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageEditBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageEditBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageEditBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageEditBoxEvents_OnGetTextEventHandler OnGetText;
+        public virtual extern event _IrxBackstageEditBoxEvents_OnChangeEventEventHandler OnChangeEvent;
     }
     
     [Guid("9911A881-9FE6-4030-B53F-C4BA92720661"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageDropDownEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport()]
@@ -189,6 +203,15 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageDropDownEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageDropDownEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
     }
 
     [Guid("BD337B04-7393-4025-8BAA-BD1C970B8D28"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageFastCommandButtonEvents\0\0"), ComImport()]
@@ -248,6 +271,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetImageEventHandler OnGetImage;
     }
     
     [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageCheckBoxEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport(), Guid("AAA0D135-3971-4FF9-A8DE-F33C28B44F24")]
@@ -308,6 +338,16 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxBackstageCheckBoxEvents_OnGetPressedEventHandler OnGetPressed;
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport(), Guid("535B0D6C-E81B-4F25-9283-28D9499F0D79"), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageEvents\0\0")]
@@ -367,5 +407,8 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxBackstageEvents_OnShowEventEventHandler OnShowEvent;
+        public virtual extern event _IrxBackstageEvents_OnHideEventEventHandler OnHideEvent;
     }
 }

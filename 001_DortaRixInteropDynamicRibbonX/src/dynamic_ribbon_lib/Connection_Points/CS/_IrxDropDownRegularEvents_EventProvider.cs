@@ -40,6 +40,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxDropDownRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         // _IrxDropDownRegularEvents_EventProvider Members
 
         // Adding an event handler (sink) for OnGetShowLabel event
@@ -613,5 +625,17 @@ namespace DortaRix.Interop.DynamicRibbonX
                 }
             }
         }
+
+        event _IrxDropDownRegularEvents_OnGetShowLabelEventHandler _IrxDropDownRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+        event _IrxDropDownRegularEvents_OnGetShowImageEventHandler _IrxDropDownRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+        event _IrxDropDownRegularEvents_OnGetImageEventHandler _IrxDropDownRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxDropDownRegularEvents_OnGetScreentipEventHandler _IrxDropDownRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+        event _IrxDropDownRegularEvents_OnGetSupertipEventHandler _IrxDropDownRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+        event _IrxDropDownRegularEvents_OnGetEnabledEventHandler _IrxDropDownRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxDropDownRegularEvents_OnGetLabelEventHandler _IrxDropDownRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxDropDownRegularEvents_OnGetVisibleEventHandler _IrxDropDownRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+        event _IrxDropDownRegularEvents_OnGetKeytipEventHandler _IrxDropDownRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxDropDownRegularEvents_OnActionEventEventHandler _IrxDropDownRegularEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxDropDownRegularEvents_OnGetSelectedItemIndexEventHandler _IrxDropDownRegularEvents_Event.OnGetSelectedItemIndex { add { add_OnGetSelectedItemIndex(value); } remove { remove_OnGetSelectedItemIndex(value); } }
     } // _IrxDropDownRegularEvents_EventProvider
 } // DortaRix.Interop.DynamicRibbonX

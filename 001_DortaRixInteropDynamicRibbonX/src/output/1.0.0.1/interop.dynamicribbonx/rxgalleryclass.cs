@@ -68,5 +68,21 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetItemWidthEventHandler OnGetItemWidth;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetItemHeightEventHandler OnGetItemHeight;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_OnGetSizeEventHandler OnGetSize;
     }
 }

@@ -68,5 +68,20 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
+
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetItemWidthEventHandler OnGetItemWidth;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_OnGetItemHeightEventHandler OnGetItemHeight;
     }
 }

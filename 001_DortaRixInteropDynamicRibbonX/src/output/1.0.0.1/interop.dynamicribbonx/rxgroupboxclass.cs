@@ -68,5 +68,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupBoxEvents_OnGetLabelEventHandler OnGetLabel;
     }
 }

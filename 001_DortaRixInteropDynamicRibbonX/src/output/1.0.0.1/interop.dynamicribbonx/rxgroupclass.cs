@@ -68,5 +68,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event global::DortaRix.Interop.DynamicRibbonX._IrxGroupEvents_OnGetLabelEventHandler OnGetLabel;
     }
 }

@@ -282,6 +282,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie = "", MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxControlCloneEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxControlCloneEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxControlCloneEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxControlCloneEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxControlCloneEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxControlCloneEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxControlCloneEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxControlCloneEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxControlCloneEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxControlCloneEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxControlCloneEvents_OnGetSizeEventHandler OnGetSize;
     }
 
     [Guid("B803BE6C-A204-489E-9F12-1EB5AEE484CE")]
@@ -350,6 +362,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie = "", MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxControlCloneQatEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetSizeEventHandler OnGetSize;
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -418,5 +442,15 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie = "", MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxControlCloneRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
     }
 }

@@ -463,6 +463,26 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageMenuButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxBackstageMenuButtonEvents_OnActionEventEventHandler _IrxBackstageMenuButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetDescriptionEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetEnabledEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetImageEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetKeytipEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetLabelEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+        event _IrxBackstageMenuButtonEvents_OnGetVisibleEventHandler _IrxBackstageMenuButtonEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
     }
     
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -635,6 +655,21 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        event _IrxBackstageEvents_OnShowEventEventHandler _IrxBackstageEvents_Event.OnShowEvent { add { add_OnShowEvent(value); } remove { remove_OnShowEvent(value); } }
+        event _IrxBackstageEvents_OnHideEventEventHandler _IrxBackstageEvents_Event.OnHideEvent { add { add_OnHideEvent(value); } remove { remove_OnHideEvent(value); } }
     }
     
     [TypeLibType(TypeLibTypeFlags.FHidden)]

@@ -653,5 +653,32 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
         Finalize();
         System.GC.SuppressFinalize(this);
     }
+
+    void Finalize()
+    {
+        lock (this)
+        {
+            if (m_ConnectionPoint == null) return;
+            foreach (_IrxGalleryRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
+    }
+
+    event _IrxGalleryRegularEvents_OnGetShowLabelEventHandler _IrxGalleryRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+    event _IrxGalleryRegularEvents_OnGetShowImageEventHandler _IrxGalleryRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+    event _IrxGalleryRegularEvents_OnGetImageEventHandler _IrxGalleryRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+    event _IrxGalleryRegularEvents_OnGetScreentipEventHandler _IrxGalleryRegularEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+    event _IrxGalleryRegularEvents_OnGetSupertipEventHandler _IrxGalleryRegularEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+    event _IrxGalleryRegularEvents_OnGetEnabledEventHandler _IrxGalleryRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+    event _IrxGalleryRegularEvents_OnGetLabelEventHandler _IrxGalleryRegularEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+    event _IrxGalleryRegularEvents_OnGetVisibleEventHandler _IrxGalleryRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+    event _IrxGalleryRegularEvents_OnGetKeytipEventHandler _IrxGalleryRegularEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+    event _IrxGalleryRegularEvents_OnActionEventEventHandler _IrxGalleryRegularEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }
+    event _IrxGalleryRegularEvents_OnGetSelectedItemIndexEventHandler _IrxGalleryRegularEvents_Event.OnGetSelectedItemIndex { add { add_OnGetSelectedItemIndex(value); } remove { remove_OnGetSelectedItemIndex(value); } }
+    event _IrxGalleryRegularEvents_OnGetDescriptionEventHandler _IrxGalleryRegularEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+    event _IrxGalleryRegularEvents_OnGetItemWidthEventHandler _IrxGalleryRegularEvents_Event.OnGetItemWidth { add { add_OnGetItemWidth(value); } remove { remove_OnGetItemWidth(value); } }
+    event _IrxGalleryRegularEvents_OnGetItemHeightEventHandler _IrxGalleryRegularEvents_Event.OnGetItemHeight { add { add_OnGetItemHeight(value); } remove { remove_OnGetItemHeight(value); } }
 }
 }

@@ -37,5 +37,15 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxCheckBoxEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxCheckBoxEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxCheckBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxCheckBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxCheckBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxCheckBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxCheckBoxEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxCheckBoxEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxCheckBoxEvents_OnGetPressedEventHandler OnGetPressed;
     }
 }

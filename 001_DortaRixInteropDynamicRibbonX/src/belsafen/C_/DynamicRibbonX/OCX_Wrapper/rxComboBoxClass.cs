@@ -37,5 +37,17 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxComboBoxEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxComboBoxEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxComboBoxEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxComboBoxEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxComboBoxEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxComboBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxComboBoxEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxComboBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxComboBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxComboBoxEvents_OnGetTextEventHandler OnGetText;
+        public virtual extern event _IrxComboBoxEvents_OnChangeEventEventHandler OnChangeEvent;
     }
 }

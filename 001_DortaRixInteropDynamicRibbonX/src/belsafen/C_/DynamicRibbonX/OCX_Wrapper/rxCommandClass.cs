@@ -37,5 +37,8 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+        public virtual extern event _IrxCommandEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxCommandEvents_OnGetEnabledEventHandler OnGetEnabled;
     }
 }

@@ -89,5 +89,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxBackstageMenuGroupEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxBackstageMenuGroupEvents_OnGetLabelEventHandler _IrxBackstageMenuGroupEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
 	}
 }

@@ -628,5 +628,29 @@ namespace DortaRix.Interop.DynamicRibbonX
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxMenuEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxMenuEvents_OnGetShowLabelEventHandler _IrxMenuEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxMenuEvents_OnGetShowImageEventHandler _IrxMenuEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxMenuEvents_OnGetImageEventHandler _IrxMenuEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxMenuEvents_OnGetScreentipEventHandler _IrxMenuEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxMenuEvents_OnGetSupertipEventHandler _IrxMenuEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxMenuEvents_OnGetEnabledEventHandler _IrxMenuEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxMenuEvents_OnGetLabelEventHandler _IrxMenuEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxMenuEvents_OnGetVisibleEventHandler _IrxMenuEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxMenuEvents_OnGetKeytipEventHandler _IrxMenuEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxMenuEvents_OnGetDescriptionEventHandler _IrxMenuEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxMenuEvents_OnGetSizeEventHandler _IrxMenuEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
 	}
 }

@@ -677,5 +677,29 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize((object)this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxControlCloneEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxControlCloneEvents_OnGetShowLabelEventHandler _IrxControlCloneEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
+		event _IrxControlCloneEvents_OnGetShowImageEventHandler _IrxControlCloneEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
+		event _IrxControlCloneEvents_OnGetImageEventHandler _IrxControlCloneEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
+		event _IrxControlCloneEvents_OnGetScreentipEventHandler _IrxControlCloneEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
+		event _IrxControlCloneEvents_OnGetSupertipEventHandler _IrxControlCloneEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
+		event _IrxControlCloneEvents_OnGetEnabledEventHandler _IrxControlCloneEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
+		event _IrxControlCloneEvents_OnGetLabelEventHandler _IrxControlCloneEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
+		event _IrxControlCloneEvents_OnGetVisibleEventHandler _IrxControlCloneEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxControlCloneEvents_OnGetKeytipEventHandler _IrxControlCloneEvents_Event.OnGetKeytip { add { add_OnGetKeytip(value); } remove { remove_OnGetKeytip(value); } }
+		event _IrxControlCloneEvents_OnGetDescriptionEventHandler _IrxControlCloneEvents_Event.OnGetDescription { add { add_OnGetDescription(value); } remove { remove_OnGetDescription(value); } }
+		event _IrxControlCloneEvents_OnGetSizeEventHandler _IrxControlCloneEvents_Event.OnGetSize { add { add_OnGetSize(value); } remove { remove_OnGetSize(value); } }
 	}
 }

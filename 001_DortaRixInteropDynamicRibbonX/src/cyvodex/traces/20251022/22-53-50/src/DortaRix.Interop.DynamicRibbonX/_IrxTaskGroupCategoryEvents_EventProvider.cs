@@ -176,5 +176,20 @@ namespace DortaRix.Interop.DynamicRibbonX
 			Finalize();
 			GC.SuppressFinalize((object)this);
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxTaskGroupCategoryEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		event _IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler _IrxTaskGroupCategoryEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }
+		event _IrxTaskGroupCategoryEvents_OnGetLabelEventHandler _IrxTaskGroupCategoryEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
 	}
 }

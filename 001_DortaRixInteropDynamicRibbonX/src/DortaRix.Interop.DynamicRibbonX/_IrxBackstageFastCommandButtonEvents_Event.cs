@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxBackstageFastCommandButtonEvents), typeof(_IrxBackstageFastCommandButtonEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxBackstageFastCommandButtonEvents_Event
+	{
+		event _IrxBackstageFastCommandButtonEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxBackstageFastCommandButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxBackstageFastCommandButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxBackstageFastCommandButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxBackstageFastCommandButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxBackstageFastCommandButtonEvents_OnGetImageEventHandler OnGetImage;
+	}
+}

@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxDynamicMenuRegularEvents), typeof(_IrxDynamicMenuRegularEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxDynamicMenuRegularEvents_Event
+	{
+		event _IrxDynamicMenuRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxDynamicMenuRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxDynamicMenuRegularEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxDynamicMenuRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxDynamicMenuRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxDynamicMenuRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxDynamicMenuRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxDynamicMenuRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxDynamicMenuRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxDynamicMenuRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxDynamicMenuRegularEvents_OnGetContentEventHandler OnGetContent;
+	}
+}

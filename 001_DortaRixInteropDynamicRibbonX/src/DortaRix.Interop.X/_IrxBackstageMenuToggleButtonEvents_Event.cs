@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxBackstageMenuToggleButtonEvents), typeof(_IrxBackstageMenuToggleButtonEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxBackstageMenuToggleButtonEvents_Event
+	{
+		event _IrxBackstageMenuToggleButtonEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetPressedEventHandler OnGetPressed;
+		event _IrxBackstageMenuToggleButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+	}
+}

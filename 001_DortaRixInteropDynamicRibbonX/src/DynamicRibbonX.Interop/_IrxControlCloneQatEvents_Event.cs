@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxControlCloneQatEvents), typeof(_IrxControlCloneQatEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxControlCloneQatEvents_Event
+	{
+		event _IrxControlCloneQatEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxControlCloneQatEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxControlCloneQatEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxControlCloneQatEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxControlCloneQatEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxControlCloneQatEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxControlCloneQatEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxControlCloneQatEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxControlCloneQatEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxControlCloneQatEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxControlCloneQatEvents_OnGetSizeEventHandler OnGetSize;
+	}
+}

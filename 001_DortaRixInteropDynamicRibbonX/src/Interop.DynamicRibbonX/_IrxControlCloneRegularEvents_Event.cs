@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxControlCloneRegularEvents), typeof(_IrxControlCloneRegularEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxControlCloneRegularEvents_Event
+	{
+		event _IrxControlCloneRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxControlCloneRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxControlCloneRegularEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxControlCloneRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxControlCloneRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxControlCloneRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxControlCloneRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxControlCloneRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxControlCloneRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+	}
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxBackstageGroupButtonEvents), typeof(_IrxBackstageGroupButtonEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxBackstageGroupButtonEvents_Event
+	{
+		event _IrxBackstageGroupButtonEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxBackstageGroupButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxBackstageGroupButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxBackstageGroupButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxBackstageGroupButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxBackstageGroupButtonEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxBackstageGroupButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxBackstageGroupButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+	}
+}

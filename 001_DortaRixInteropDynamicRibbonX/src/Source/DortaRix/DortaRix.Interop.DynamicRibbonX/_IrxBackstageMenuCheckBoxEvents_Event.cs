@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxBackstageMenuCheckBoxEvents), typeof(_IrxBackstageMenuCheckBoxEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxBackstageMenuCheckBoxEvents_Event
+	{
+		event _IrxBackstageMenuCheckBoxEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetPressedEventHandler OnGetPressed;
+		event _IrxBackstageMenuCheckBoxEvents_OnGetVisibleEventHandler OnGetVisible;
+	}
+}

@@ -1,0 +1,24 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxGalleryRegularEvents), typeof(_IrxGalleryRegularEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxGalleryRegularEvents_Event
+	{
+		event _IrxGalleryRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxGalleryRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxGalleryRegularEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxGalleryRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxGalleryRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxGalleryRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxGalleryRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxGalleryRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxGalleryRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxGalleryRegularEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxGalleryRegularEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
+		event _IrxGalleryRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxGalleryRegularEvents_OnGetItemWidthEventHandler OnGetItemWidth;
+		event _IrxGalleryRegularEvents_OnGetItemHeightEventHandler OnGetItemHeight;
+	}
+}

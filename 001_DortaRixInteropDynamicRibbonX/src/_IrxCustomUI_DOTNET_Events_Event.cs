@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxCustomUI_DOTNET_Events), typeof(_IrxCustomUI_DOTNET_Events_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxCustomUI_DOTNET_Events_Event
+	{
+		event _IrxCustomUI_DOTNET_Events_OnLoadEventEventHandler OnLoadEvent;
+		event _IrxCustomUI_DOTNET_Events_OnLoadImageEventEventHandler OnLoadImageEvent;
+		event _IrxCustomUI_DOTNET_Events_OnCallbackErrorEventEventHandler OnCallbackErrorEvent;
+	}
+}

@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxToggleButtonRegularEvents), typeof(_IrxToggleButtonRegularEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxToggleButtonRegularEvents_Event
+	{
+		event _IrxToggleButtonRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxToggleButtonRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxToggleButtonRegularEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxToggleButtonRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxToggleButtonRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxToggleButtonRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxToggleButtonRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxToggleButtonRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxToggleButtonRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxToggleButtonRegularEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxToggleButtonRegularEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxToggleButtonRegularEvents_OnGetPressedEventHandler OnGetPressed;
+	}
+}

@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxVisibleToggleButtonEvents), typeof(_IrxVisibleToggleButtonEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxVisibleToggleButtonEvents_Event
+	{
+		event _IrxVisibleToggleButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxVisibleToggleButtonEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxVisibleToggleButtonEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxVisibleToggleButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxVisibleToggleButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxVisibleToggleButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxVisibleToggleButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxVisibleToggleButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxVisibleToggleButtonEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxVisibleToggleButtonEvents_OnGetDescriptionEventHandler OnGetDescription;
+		event _IrxVisibleToggleButtonEvents_OnGetPressedEventHandler OnGetPressed;
+	}
+}

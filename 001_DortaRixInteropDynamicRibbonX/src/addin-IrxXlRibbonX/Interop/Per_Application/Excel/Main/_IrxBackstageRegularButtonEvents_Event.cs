@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxBackstageRegularButtonEvents), typeof(_IrxBackstageRegularButtonEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxBackstageRegularButtonEvents_Event
+	{
+		event _IrxBackstageRegularButtonEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxBackstageRegularButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxBackstageRegularButtonEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxBackstageRegularButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxBackstageRegularButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxBackstageRegularButtonEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxBackstageRegularButtonEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxBackstageRegularButtonEvents_OnGetSupertipEventHandler OnGetSupertip;
+	}
+}

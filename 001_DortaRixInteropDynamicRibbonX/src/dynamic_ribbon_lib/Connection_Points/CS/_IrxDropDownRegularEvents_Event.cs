@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+
+namespace DortaRix.Interop.DynamicRibbonX
+{
+	[ComEventInterface(typeof(_IrxDropDownRegularEvents), typeof(_IrxDropDownRegularEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _IrxDropDownRegularEvents_Event
+	{
+		event _IrxDropDownRegularEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+		event _IrxDropDownRegularEvents_OnGetShowImageEventHandler OnGetShowImage;
+		event _IrxDropDownRegularEvents_OnGetImageEventHandler OnGetImage;
+		event _IrxDropDownRegularEvents_OnGetScreentipEventHandler OnGetScreentip;
+		event _IrxDropDownRegularEvents_OnGetSupertipEventHandler OnGetSupertip;
+		event _IrxDropDownRegularEvents_OnGetEnabledEventHandler OnGetEnabled;
+		event _IrxDropDownRegularEvents_OnGetLabelEventHandler OnGetLabel;
+		event _IrxDropDownRegularEvents_OnGetVisibleEventHandler OnGetVisible;
+		event _IrxDropDownRegularEvents_OnGetKeytipEventHandler OnGetKeytip;
+		event _IrxDropDownRegularEvents_OnActionEventEventHandler OnActionEvent;
+		event _IrxDropDownRegularEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
+	}
+}
