@@ -50,7 +50,7 @@ namespace DortaRix.DynamicRibbonX.Stubs
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = SourceInterface.GUID;
+            throw new NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using DortaRix.DynamicRibbonX.Stubs;
 using Xunit;
@@ -98,6 +100,29 @@ namespace DortaRix.DynamicRibbonX.Tests
                 Assert.Equal(1, reached);
                 source.Remove(e, again);
             }
+        }
+
+        // Providers whose Dispose calls a cleanup of their own (Finalize, Cleanup or Dispose(bool)).
+        public static IEnumerable<object[]> ProvidersWithCleanup()
+        {
+            return EventInterfaces().Where(row =>
+                new EventSource((string)row[0]).Provider.GetType()
+                    .GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .Any(m => m.Name == "Finalize" || m.Name == "Cleanup" || m.Name == "Dispose"));
+        }
+
+        [Theory]
+        [MemberData(nameof(ProvidersWithCleanup))]
+        public void Disposing_the_provider_unadvises_every_sink_and_releases_the_connection_point(string eventInterface)
+        {
+            var source = new EventSource(eventInterface);
+            foreach (var e in source.Events)
+                source.Add(e, EventSource.Handler(e, _ => { }));
+
+            ((IDisposable)source.Provider).Dispose();
+
+            Assert.Equal(0, source.Server.ConnectionPoint.SinkCount);
+            Assert.Equal(0, source.Server.ConnectionPointReferences);
         }
 
         [Theory]
