@@ -11,7 +11,7 @@ namespace DortaRix.DynamicRibbonX.Stubs
 {
     public sealed class rxConnectionPoint : IConnectionPoint
     {
-        private readonly Dictionary<int, object> m_Sinks = new Dictionary<int, object>();
+        private readonly SortedDictionary<int, object> m_Sinks = new SortedDictionary<int, object>();
         private int m_LastCookie;
 
         internal rxConnectionPoint(Type sourceInterface)
