@@ -7,6 +7,9 @@ using System.Runtime.InteropServices;
 using DortaRix.DynamicRibbonX.Stubs;
 using DortaRix.Interop.DynamicRibbonX;
 
+// Mono's loader can crash when test classes run on several threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DortaRix.DynamicRibbonX.Tests
 {
     // One event interface of the interop, its provider created over a stand-in server object,
