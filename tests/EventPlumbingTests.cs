@@ -54,6 +54,9 @@ namespace DortaRix.DynamicRibbonX.Tests
                 source.Raise(e);
 
             Assert.Equal(source.Events.Select(e => e.Name), reached);
+            // Mono releases every COM object at exit before it finalizes the providers that still hold one;
+            // a provider whose destructor unadvises must not be left advised.
+            ((IDisposable)source.Provider).Dispose();
         }
 
         [Theory]
@@ -138,6 +141,7 @@ namespace DortaRix.DynamicRibbonX.Tests
             var own = new EventSource(eventInterface);
             own.Add(e, EventSource.Handler(e, _ => { }));
             Assert.Equal(1, own.Server.ConnectionPoint.SinkCount);
+            ((IDisposable)own.Provider).Dispose();
         }
     }
 }

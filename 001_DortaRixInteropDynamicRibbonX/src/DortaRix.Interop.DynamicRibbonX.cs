@@ -512,6 +512,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
             return;
         }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageSubMenuEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
@@ -789,6 +801,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             typeof(_IrxTabEvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
             return;
+        }
+
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxTabEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 

@@ -405,6 +405,18 @@ namespace DortaRix.Interop.DynamicRibbonX {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        ~_IrxBackstageFastCommandButtonEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageFastCommandButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
     
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -688,6 +700,18 @@ namespace DortaRix.Interop.DynamicRibbonX {
         public void Dispose() {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        ~_IrxImageControlEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxImageControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 

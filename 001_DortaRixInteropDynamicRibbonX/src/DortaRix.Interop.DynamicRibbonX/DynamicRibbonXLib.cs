@@ -486,6 +486,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
+        ~_IrxMenuRegularEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxMenuRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         event _IrxMenuRegularEvents_OnGetShowLabelEventHandler _IrxMenuRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
         event _IrxMenuRegularEvents_OnGetShowImageEventHandler _IrxMenuRegularEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
         event _IrxMenuRegularEvents_OnGetImageEventHandler _IrxMenuRegularEvents_Event.OnGetImage { add { add_OnGetImage(value); } remove { remove_OnGetImage(value); } }
@@ -713,6 +725,18 @@ namespace DortaRix.Interop.DynamicRibbonX
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~_IrxSplitButtonWithTitleEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxSplitButtonWithTitleEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         event _IrxSplitButtonWithTitleEvents_OnGetShowLabelEventHandler _IrxSplitButtonWithTitleEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }

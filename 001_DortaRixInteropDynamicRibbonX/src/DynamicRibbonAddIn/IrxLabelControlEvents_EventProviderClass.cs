@@ -265,6 +265,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 			GC.SuppressFinalize(this);
 		}
 
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxLabelControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 		#endregion
 
 		event _IrxLabelControlEvents_OnGetShowLabelEventHandler _IrxLabelControlEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }

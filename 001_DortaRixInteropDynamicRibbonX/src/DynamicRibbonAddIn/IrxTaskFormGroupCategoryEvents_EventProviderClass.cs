@@ -112,6 +112,18 @@ namespace DortaRix.Interop.DynamicRibbonX
 			GC.SuppressFinalize(this);
 		}
 
+		void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null) return;
+				foreach (_IrxTaskFormGroupCategoryEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
 		#endregion
 
 		event _IrxTaskFormGroupCategoryEvents_OnGetVisibleEventHandler _IrxTaskFormGroupCategoryEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }

@@ -356,6 +356,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageComboBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         event _IrxBackstageComboBoxEvents_OnGetEnabledEventHandler _IrxBackstageComboBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
         event _IrxBackstageComboBoxEvents_OnGetLabelEventHandler _IrxBackstageComboBoxEvents_Event.OnGetLabel { add { add_OnGetLabel(value); } remove { remove_OnGetLabel(value); } }
         event _IrxBackstageComboBoxEvents_OnGetVisibleEventHandler _IrxBackstageComboBoxEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }

@@ -533,6 +533,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             System.GC.SuppressFinalize(this);
         }
 
+        ~_IrxBackstageGroupButtonEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxBackstageGroupButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public _IrxBackstageGroupButtonEvents_EventProvider(object pContainer)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;

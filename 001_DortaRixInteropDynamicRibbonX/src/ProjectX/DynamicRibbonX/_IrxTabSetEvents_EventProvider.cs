@@ -92,6 +92,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             System.GC.SuppressFinalize(this);
         }
 
+        ~_IrxTabSetEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxTabSetEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public _IrxTabSetEvents_EventProvider(object pContainer)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;

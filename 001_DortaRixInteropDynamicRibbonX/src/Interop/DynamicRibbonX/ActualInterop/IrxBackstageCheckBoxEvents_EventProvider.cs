@@ -556,6 +556,18 @@ namespace DortaRix.Interop.DynamicRibbonX
       System.GC.SuppressFinalize((object) this);
     }
 
+    ~_IrxBackstageCheckBoxEvents_EventProvider()
+    {
+      lock (this)
+      {
+        if (m_ConnectionPoint == null) return;
+        foreach (_IrxBackstageCheckBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
+    }
+
     event _IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetScreentip { add { add_OnGetScreentip(value); } remove { remove_OnGetScreentip(value); } }
     event _IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetSupertip { add { add_OnGetSupertip(value); } remove { remove_OnGetSupertip(value); } }
     event _IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler _IrxBackstageCheckBoxEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }

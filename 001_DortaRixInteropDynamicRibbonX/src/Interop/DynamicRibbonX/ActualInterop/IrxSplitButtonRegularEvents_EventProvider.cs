@@ -321,6 +321,18 @@ namespace DortaRix.Interop.DynamicRibbonX
       System.GC.SuppressFinalize((object) this);
     }
 
+    ~_IrxSplitButtonRegularEvents_EventProvider()
+    {
+      lock (this)
+      {
+        if (m_ConnectionPoint == null) return;
+        foreach (_IrxSplitButtonRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
+    }
+
     event _IrxSplitButtonRegularEvents_OnGetShowLabelEventHandler _IrxSplitButtonRegularEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
     event _IrxSplitButtonRegularEvents_OnGetEnabledEventHandler _IrxSplitButtonRegularEvents_Event.OnGetEnabled { add { add_OnGetEnabled(value); } remove { remove_OnGetEnabled(value); } }
     event _IrxSplitButtonRegularEvents_OnGetVisibleEventHandler _IrxSplitButtonRegularEvents_Event.OnGetVisible { add { add_OnGetVisible(value); } remove { remove_OnGetVisible(value); } }

@@ -977,6 +977,18 @@ namespace DortaRix.Interop.DynamicRibbonX {
             GC.SuppressFinalize(this);
         }
 
+        ~_IrxToggleButtonEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IrxToggleButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
 
         event _IrxToggleButtonEvents_OnGetShowLabelEventHandler _IrxToggleButtonEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
         event _IrxToggleButtonEvents_OnGetShowImageEventHandler _IrxToggleButtonEvents_Event.OnGetShowImage { add { add_OnGetShowImage(value); } remove { remove_OnGetShowImage(value); } }
