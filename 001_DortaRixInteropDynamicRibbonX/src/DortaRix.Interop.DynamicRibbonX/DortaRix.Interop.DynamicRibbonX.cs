@@ -406,10 +406,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
             System.GC.SuppressFinalize(this);
         }
 
-        ~_IrxBackstageFastCommandButtonEvents_EventProvider()
-        {
-            lock (this)
-            {
+        ~_IrxBackstageFastCommandButtonEvents_EventProvider() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxBackstageFastCommandButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -702,10 +700,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
             System.GC.SuppressFinalize(this);
         }
 
-        ~_IrxImageControlEvents_EventProvider()
-        {
-            lock (this)
-            {
+        ~_IrxImageControlEvents_EventProvider() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxImageControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

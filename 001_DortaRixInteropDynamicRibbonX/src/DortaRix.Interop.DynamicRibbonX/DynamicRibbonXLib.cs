@@ -486,10 +486,8 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
-        ~_IrxMenuRegularEvents_EventProvider()
-        {
-            lock (this)
-            {
+        ~_IrxMenuRegularEvents_EventProvider() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxMenuRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -727,10 +725,8 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
-        ~_IrxSplitButtonWithTitleEvents_EventProvider()
-        {
-            lock (this)
-            {
+        ~_IrxSplitButtonWithTitleEvents_EventProvider() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxSplitButtonWithTitleEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -487,10 +487,8 @@ internal sealed partial class _IrxHyperlinkEvents_EventProvider : _IrxHyperlinkE
         System.GC.SuppressFinalize(this);
     }
 
-    void Finalize()
-    {
-        lock (this)
-        {
+    void Finalize() {
+        lock (this) {
             if (m_ConnectionPoint == null) return;
             foreach (_IrxHyperlinkEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

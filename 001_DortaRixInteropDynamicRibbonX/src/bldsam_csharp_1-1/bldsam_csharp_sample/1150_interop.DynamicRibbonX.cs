@@ -590,10 +590,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
             System.GC.SuppressFinalize(this);
         }
 
-        void Finalize()
-        {
-            lock (this)
-            {
+        void Finalize() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxComboBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

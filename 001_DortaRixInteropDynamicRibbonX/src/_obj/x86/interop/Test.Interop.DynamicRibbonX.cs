@@ -160,10 +160,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
 			GC.SuppressFinalize(this);
 		}
 
-		void Finalize()
-		{
-			lock (this)
-			{
+		void Finalize() {
+			lock (this) {
 				if (m_ConnectionPoint == null) return;
 				foreach (_IrxCustomUI_VBA_Events_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -366,10 +364,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
 			GC.SuppressFinalize(this);
 		}
 
-		void Finalize()
-		{
-			lock (this)
-			{
+		void Finalize() {
+			lock (this) {
 				if (m_ConnectionPoint == null) return;
 				foreach (_IrxCustomUI_COM_Events_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

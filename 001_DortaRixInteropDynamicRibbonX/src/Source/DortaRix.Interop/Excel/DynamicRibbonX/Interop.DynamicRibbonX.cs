@@ -464,10 +464,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
             System.GC.SuppressFinalize(this);
         }
 
-        void Cleanup()
-        {
-            lock (this)
-            {
+        void Cleanup() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxBackstageMenuButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -656,10 +654,8 @@ namespace DortaRix.Interop.DynamicRibbonX {
             System.GC.SuppressFinalize(this);
         }
 
-        void Cleanup()
-        {
-            lock (this)
-            {
+        void Cleanup() {
+            lock (this) {
                 if (m_ConnectionPoint == null) return;
                 foreach (_IrxBackstageEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
