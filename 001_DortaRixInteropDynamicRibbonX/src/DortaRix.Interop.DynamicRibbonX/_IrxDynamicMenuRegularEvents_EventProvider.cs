@@ -708,6 +708,26 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int num2 = 0; num2 < count; num2++)
+                    {
+                        _IrxDynamicMenuRegularEvents_SinkHelper helper = (_IrxDynamicMenuRegularEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
