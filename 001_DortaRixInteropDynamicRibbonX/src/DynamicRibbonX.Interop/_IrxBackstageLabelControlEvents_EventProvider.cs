@@ -195,6 +195,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_IrxBackstageLabelControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 
