@@ -601,9 +601,42 @@ namespace DortaRix.Interop.DynamicRibbonX
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		~_IrxControlCloneQatEvents_EventProvider()
+		{
+			ReleaseSinks();
+		}
+
 		public void Dispose()
 		{
+			ReleaseSinks();
 			System.GC.SuppressFinalize(this);
+		}
+
+		private void ReleaseSinks()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					return;
+				}
+				try
+				{
+					foreach (_IrxControlCloneQatEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					this.m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 
 		event _IrxControlCloneQatEvents_OnGetShowLabelEventHandler _IrxControlCloneQatEvents_Event.OnGetShowLabel { add { add_OnGetShowLabel(value); } remove { remove_OnGetShowLabel(value); } }
