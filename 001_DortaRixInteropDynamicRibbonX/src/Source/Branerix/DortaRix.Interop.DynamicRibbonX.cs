@@ -724,6 +724,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_IrxButtonRegularEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 
