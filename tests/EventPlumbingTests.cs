@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using DortaRix.DynamicRibbonX.Stubs;
 using Xunit;
@@ -105,17 +104,8 @@ namespace DortaRix.DynamicRibbonX.Tests
             }
         }
 
-        // Providers whose Dispose calls a cleanup of their own (Finalize, Cleanup or Dispose(bool)).
-        public static IEnumerable<object[]> ProvidersWithCleanup()
-        {
-            return EventInterfaces().Where(row =>
-                new EventSource((string)row[0]).Provider.GetType()
-                    .GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .Any(m => m.Name == "Finalize" || m.Name == "Cleanup" || m.Name == "Dispose"));
-        }
-
         [Theory]
-        [MemberData(nameof(ProvidersWithCleanup))]
+        [MemberData(nameof(EventInterfaces))]
         public void Disposing_the_provider_unadvises_every_sink_and_releases_the_connection_point(string eventInterface)
         {
             var source = new EventSource(eventInterface);
