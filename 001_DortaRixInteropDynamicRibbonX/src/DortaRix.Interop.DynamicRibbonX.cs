@@ -513,7 +513,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             return;
         }
 
-        void Finalize()
+        ~_IrxBackstageSubMenuEvents_EventProvider()
         {
             lock (this)
             {
@@ -803,7 +803,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             return;
         }
 
-        void Finalize()
+        ~_IrxTabEvents_EventProvider()
         {
             lock (this)
             {

@@ -15,6 +15,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -480,12 +481,14 @@ namespace DortaRix.Interop.DynamicRibbonX {
         public _IrxTaskGroupTaskEvents_EventProvider(object A_1)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            this.m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         public void Dispose()
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

@@ -52,6 +52,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -297,12 +298,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxTaskGroupEvents_EventProvider(Object A_1)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         public void Dispose()
         {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

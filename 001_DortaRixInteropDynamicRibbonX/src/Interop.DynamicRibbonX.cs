@@ -112,6 +112,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
         private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
         private void Init() {
             ComTypes.IConnectionPoint pCP = null;
             System.Guid tmp0 = new System.Guid(new System.Byte[] { 191, 13, 81, 200, 33, 171, 34, 68, 137, 117, 170, 222, 25, 22, 20, 212 });
@@ -661,10 +662,12 @@ namespace DortaRix.Interop.DynamicRibbonX {
         }
         public _IrxToggleButtonRegularEvents_EventProvider(object A_1) {
             m_ConnectionPointContainer = ((ComTypes.IConnectionPointContainer)(A_1));
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize() {

@@ -13,6 +13,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		private void Init()
 		{
 			IConnectionPoint tmp;
@@ -525,12 +526,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxMenuWithTitleEvents_EventProvider(Object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -12,6 +12,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		
 		private void Init()
 		{
@@ -608,12 +609,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxVisibleToggleButtonEvents_EventProvider(Object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 		
 		public void Dispose()
 		{
 			Finalize();
 			System.GC.SuppressFinalize(this);
+			System.GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

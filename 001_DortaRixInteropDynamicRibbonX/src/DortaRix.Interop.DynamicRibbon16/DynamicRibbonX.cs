@@ -130,6 +130,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 
 		// Connection point.
 		System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		void Init()
 		{
@@ -643,12 +644,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxCheckBoxEvents_EventProvider(Object A_1)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -12,6 +12,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private global::System.Collections.ArrayList m_aEventSinkHelpers;
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		#region  Initialize 
 
@@ -610,6 +611,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		public _IrxDynamicMenuEvents_EventProvider(object A_1)	
 		{
 			m_ConnectionPointContainer =  (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 		#endregion
 
@@ -619,6 +621,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		{
 			Finalize();
 			System.GC.SuppressFinalize(this);
+			System.GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

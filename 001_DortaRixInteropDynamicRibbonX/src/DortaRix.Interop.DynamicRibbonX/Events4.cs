@@ -95,6 +95,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     #region IDisposable Implementation
 
+    ~_IrxSeparatorEvents_EventProvider()
+    {
+      Dispose(false);
+    }
+
     public void Dispose()
     {
       Dispose(true);

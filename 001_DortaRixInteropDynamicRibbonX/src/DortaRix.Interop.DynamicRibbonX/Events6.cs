@@ -330,6 +330,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     #region IDisposable Implementation
 
+    ~_IrxGroupEvents_EventProvider()
+    {
+      Dispose(false);
+    }
+
     public void Dispose()
     {
       Dispose(true);

@@ -9,6 +9,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -598,12 +599,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxBackstageDropDownEvents_EventProvider(Object A_1)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

@@ -706,6 +706,11 @@ namespace DortaRix.Interop.DynamicRibbonX
             this.m_ConnectionPointContainer = (IConnectionPointContainer)pContainer;
         }
 
+        ~_IrxDynamicMenuRegularEvents_EventProvider()
+        {
+            Dispose();
+        }
+
         public void Dispose()
         {
             Monitor.Enter(this);

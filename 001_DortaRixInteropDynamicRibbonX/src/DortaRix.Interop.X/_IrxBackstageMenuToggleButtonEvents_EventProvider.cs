@@ -10,6 +10,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
         private IConnectionPointContainer m_ConnectionPointContainer;
 
         private void Init()
@@ -202,6 +203,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()
@@ -547,6 +549,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxBackstageMenuToggleButtonEvents_EventProvider(object A_1)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) A_1;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         event _IrxBackstageMenuToggleButtonEvents_OnActionEventEventHandler _IrxBackstageMenuToggleButtonEvents_Event.OnActionEvent { add { add_OnActionEvent(value); } remove { remove_OnActionEvent(value); } }

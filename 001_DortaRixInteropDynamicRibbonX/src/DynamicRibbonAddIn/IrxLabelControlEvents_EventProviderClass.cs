@@ -265,7 +265,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 			GC.SuppressFinalize(this);
 		}
 
-		void Finalize()
+		~_IrxLabelControlEvents_EventProvider()
 		{
 			lock (this)
 			{

@@ -112,7 +112,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 			GC.SuppressFinalize(this);
 		}
 
-		void Finalize()
+		~_IrxTaskFormGroupCategoryEvents_EventProvider()
 		{
 			lock (this)
 			{

@@ -193,6 +193,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
+		~_IrxBackstageLabelControlEvents_EventProvider()
+		{
+			Dispose();
+		}
+
 		public void Dispose()
 		{
 			lock (this)

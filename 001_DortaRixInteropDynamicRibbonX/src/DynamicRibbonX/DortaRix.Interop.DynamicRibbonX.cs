@@ -19,6 +19,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private ArrayList m_aEventSinkHelpers;
 
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -374,12 +375,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxSplitButtonEvents_EventProvider([MarshalAs(UnmanagedType.IUnknown), In] object A_1)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            this.m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

@@ -938,7 +938,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 			GC.SuppressFinalize(this);
 		}
 
-		void Finalize()
+		~_IrxButtonEvents_EventProvider()
 		{
 			lock (this)
 			{

@@ -141,6 +141,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -771,12 +772,14 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxEditBoxEvents_EventProvider(object objParent)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)objParent;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

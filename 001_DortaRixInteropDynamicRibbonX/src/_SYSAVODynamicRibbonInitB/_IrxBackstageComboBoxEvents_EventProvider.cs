@@ -356,7 +356,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
-        void Finalize()
+        ~_IrxBackstageComboBoxEvents_EventProvider()
         {
             lock (this)
             {

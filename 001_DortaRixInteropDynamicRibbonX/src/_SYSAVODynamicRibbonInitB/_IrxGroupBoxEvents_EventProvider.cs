@@ -106,7 +106,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
-        void Finalize()
+        ~_IrxGroupBoxEvents_EventProvider()
         {
             lock (this)
             {

@@ -256,7 +256,7 @@ namespace DortaRix.Interop.DynamicRibbonX
             GC.SuppressFinalize(this);
         }
 
-        void Finalize()
+        ~_IrxTaskFormGroupEvents_EventProvider()
         {
             lock (this)
             {

@@ -7,15 +7,19 @@ namespace DortaRix.Interop.DynamicRibbonX
 {
     sealed internal partial class _IrxBackstagePrimaryMenuEvents_EventProvider : _IrxBackstagePrimaryMenuEvents_Event, System.IDisposable
     {
+        private readonly FinalizeGuard m_FinalizeGuard;
+
         public _IrxBackstagePrimaryMenuEvents_EventProvider(Object container)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
         
         public void Dispose()
         {
             Finalize();
             System.GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

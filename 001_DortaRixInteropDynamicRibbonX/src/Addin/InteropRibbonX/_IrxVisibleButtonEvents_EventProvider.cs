@@ -15,6 +15,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -670,12 +671,14 @@ namespace DortaRix.Interop.DynamicRibbonX
                public _IrxVisibleButtonEvents_EventProvider(Object A_1)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
             return;
         }
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

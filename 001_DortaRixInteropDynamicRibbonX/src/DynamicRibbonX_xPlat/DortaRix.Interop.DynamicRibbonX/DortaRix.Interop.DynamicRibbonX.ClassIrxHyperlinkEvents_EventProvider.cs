@@ -11,6 +11,7 @@ internal sealed partial class _IrxHyperlinkEvents_EventProvider : _IrxHyperlinkE
     private IConnectionPointContainer m_ConnectionPointContainer; // Connection point container for our connection point 
     private ArrayList m_aEventSinkHelpers; // The array of event sinks for our connection point. 
     private IConnectionPoint m_ConnectionPoint;  // Our connection point.
+    private readonly FinalizeGuard m_FinalizeGuard;
     
     /* 
      * Function: Init() 
@@ -473,6 +474,7 @@ internal sealed partial class _IrxHyperlinkEvents_EventProvider : _IrxHyperlinkE
      */ 
     public _IrxHyperlinkEvents_EventProvider(object A_1) {
         m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+        m_FinalizeGuard = new FinalizeGuard(Finalize);
     }
 
     /*  
@@ -485,6 +487,7 @@ internal sealed partial class _IrxHyperlinkEvents_EventProvider : _IrxHyperlinkE
         Finalize();
         // Suppress any future finalize, since all of our unmanaged resources are released.
         System.GC.SuppressFinalize(this);
+        System.GC.SuppressFinalize(m_FinalizeGuard);
     }
 
     void Finalize() {

@@ -722,6 +722,11 @@ namespace DortaRix.Interop.DynamicRibbonX
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
 		}
 
+		~_IrxButtonRegularEvents_EventProvider()
+		{
+			Dispose();
+		}
+
 		public void Dispose()
 		{
 			lock (this)

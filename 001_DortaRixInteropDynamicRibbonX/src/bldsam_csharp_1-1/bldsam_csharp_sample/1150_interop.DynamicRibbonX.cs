@@ -11,9 +11,11 @@ namespace DortaRix.Interop.DynamicRibbonX {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
         
         public _IrxComboBoxEvents_EventProvider(object A_1) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1));
+            this.m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
         
         private void Init() {
@@ -588,6 +590,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+            System.GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize() {

@@ -10,6 +10,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         #region "REGION_2"
 
@@ -479,6 +480,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxBackstageMenuCheckBoxEvents_EventProvider(object A_1)
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+            this.m_FinalizeGuard = new FinalizeGuard(Finalize);
 
         }//_IrxBackstageMenuCheckBoxEvents_EventProvider
 
@@ -486,6 +488,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }//Dispose
 
         void Finalize()

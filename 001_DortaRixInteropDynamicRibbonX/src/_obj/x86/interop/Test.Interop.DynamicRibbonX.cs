@@ -9,6 +9,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		private void Init() {
 			IConnectionPoint tmp_CP = null;
@@ -153,11 +154,13 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		public _IrxCustomUI_VBA_Events_EventProvider(object A_1)
 			: base() {
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			this.m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose() {
 			this.Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize() {
@@ -213,6 +216,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		private void Init() {
 			IConnectionPoint tmp_CP = null;
@@ -357,11 +361,13 @@ namespace DortaRix.Interop.DynamicRibbonX {
 		public _IrxCustomUI_COM_Events_EventProvider(object A_1)
 			: base() {
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			this.m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose() {
 			this.Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize() {

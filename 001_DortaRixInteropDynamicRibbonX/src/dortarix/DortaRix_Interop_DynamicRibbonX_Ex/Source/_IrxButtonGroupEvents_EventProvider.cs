@@ -49,6 +49,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		#endregion Private Data Members
 
 		#region Private Implementation
@@ -120,12 +121,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxButtonGroupEvents_EventProvider(Object obj)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer) obj;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -89,6 +89,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		#endregion Private Data Members
 
 		#region Private Implementation
@@ -420,12 +421,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxRadioGroupEvents_EventProvider(Object obj)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer) obj;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -13,6 +13,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
         
         private ArrayList m_aEventSinkHelpers;
 
@@ -20,6 +21,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxDropDownRegularEvents_EventProvider(System.Object RCWFromCCW)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWFromCCW;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         private void Init()
@@ -38,6 +40,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             Finalize();
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

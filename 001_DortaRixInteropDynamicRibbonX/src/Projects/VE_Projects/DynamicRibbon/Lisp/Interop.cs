@@ -8,6 +8,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private readonly FinalizeGuard m_FinalizeGuard;
 
         private void Init()
         {
@@ -726,6 +727,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public _IrxGalleryEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+            m_FinalizeGuard = new FinalizeGuard(Finalize);
         }
 
         #region IDisposable Members
@@ -736,6 +738,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         {
             Finalize() ;
             GC.SuppressFinalize(this);
+            GC.SuppressFinalize(m_FinalizeGuard);
         }
 
         void Finalize()

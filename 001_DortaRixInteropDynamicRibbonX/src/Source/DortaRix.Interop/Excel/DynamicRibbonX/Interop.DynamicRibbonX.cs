@@ -459,6 +459,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1));
         }
         
+        ~_IrxBackstageMenuButtonEvents_EventProvider() {
+            Cleanup();
+        }
+
         public void Dispose() {
             this.Cleanup();
             System.GC.SuppressFinalize(this);
@@ -649,6 +653,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1));
         }
         
+        ~_IrxBackstageEvents_EventProvider() {
+            Cleanup();
+        }
+
         public void Dispose() {
             this.Cleanup();
             System.GC.SuppressFinalize(this);

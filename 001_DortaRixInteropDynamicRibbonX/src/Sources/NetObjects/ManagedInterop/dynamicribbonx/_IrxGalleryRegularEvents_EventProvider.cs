@@ -10,6 +10,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
     private IConnectionPointContainer m_ConnectionPointContainer;
     private ArrayList m_aEventSinkHelpers;
     private IConnectionPoint m_ConnectionPoint;
+    private readonly FinalizeGuard m_FinalizeGuard;
 
     private void Init()
     {
@@ -646,12 +647,14 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
     public _IrxGalleryRegularEvents_EventProvider(Object A_1)
     {
         m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+        m_FinalizeGuard = new FinalizeGuard(Finalize);
     }
 
     public void Dispose()
     {
         Finalize();
         System.GC.SuppressFinalize(this);
+        System.GC.SuppressFinalize(m_FinalizeGuard);
     }
 
     void Finalize()

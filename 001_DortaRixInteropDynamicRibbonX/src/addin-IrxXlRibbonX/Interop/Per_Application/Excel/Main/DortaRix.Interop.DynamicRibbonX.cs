@@ -24,6 +24,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     // ConnectionPoint object for _IrxBackstageRegularButtonEvents events
     /////////////////////////////////////////////////////////////////////////
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    private readonly FinalizeGuard m_FinalizeGuard;
 
     /////////////////////////////////////////////////////////////////////////
     // This method initializes the connection point object
@@ -589,6 +590,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
       // Save the ConnectionPoint Container object to use for the Advise and Unadvise calls.
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) ObjectWithConnectionPoints;
+      m_FinalizeGuard = new FinalizeGuard(Finalize);
     }
 
     /////////////////////////////////////////////////////////////////////////
@@ -598,6 +600,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     {
       Finalize();
       System.GC.SuppressFinalize(this);
+      System.GC.SuppressFinalize(m_FinalizeGuard);
     }
 
     void Finalize()

@@ -13,6 +13,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private ArrayList m_aEventSinkHelpers;
 
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		private void Init()
 		{
@@ -440,12 +441,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxTaskFormGroupTaskEvents_EventProvider(object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()
@@ -491,6 +494,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private ArrayList m_aEventSinkHelpers;
 
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		private void Init()
 		{
@@ -588,12 +592,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxBackstageItemEvents_EventProvider(object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

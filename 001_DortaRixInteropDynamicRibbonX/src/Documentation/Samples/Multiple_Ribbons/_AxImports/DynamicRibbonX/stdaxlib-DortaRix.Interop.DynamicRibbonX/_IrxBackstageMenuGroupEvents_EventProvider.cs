@@ -12,6 +12,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer ;
 		private ArrayList m_aEventSinkHelpers ;
 		private IConnectionPoint m_ConnectionPoint ;
+		private readonly FinalizeGuard m_FinalizeGuard;
 
 		private void Init()
 		{
@@ -82,12 +83,14 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxBackstageMenuGroupEvents_EventProvider( object container )
 		{
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+			this.m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 
 		public void Dispose()
 		{
 			this.Finalize();
 			GC.SuppressFinalize(this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -11,6 +11,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		private void Init()
 		{
 			IConnectionPoint pcpOut = null;
@@ -671,11 +672,13 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxControlCloneEvents_EventProvider(object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()

@@ -41,6 +41,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
+		private readonly FinalizeGuard m_FinalizeGuard;
 		private void Init()
 		{
 			IConnectionPoint pcpOut = null;
@@ -170,11 +171,13 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public _IrxTaskGroupCategoryEvents_EventProvider(object A_1)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			m_FinalizeGuard = new FinalizeGuard(Finalize);
 		}
 		public void Dispose()
 		{
 			Finalize();
 			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 
 		void Finalize()
