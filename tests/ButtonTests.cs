@@ -1,17 +1,27 @@
+using System;
 using DortaRix.DynamicRibbonX.Stubs;
 using DortaRix.Interop.DynamicRibbonX;
 using Xunit;
 
 namespace DortaRix.DynamicRibbonX.Tests
 {
-    public class ButtonTests
+    public class ButtonTests : IDisposable
     {
         private readonly rxServerObject server = new rxServerObject(typeof(_IrxButtonEvents));
         private readonly rxRibbonControl control = new rxRibbonControl("btnSave", tag: "draft");
 
+        private _IrxButtonEvents_Event button;
+
         private _IrxButtonEvents_Event Button()
         {
-            return (_IrxButtonEvents_Event)rxComEvents.CreateProvider(typeof(_IrxButtonEvents_Event), server);
+            return button = (_IrxButtonEvents_Event)rxComEvents.CreateProvider(typeof(_IrxButtonEvents_Event), server);
+        }
+
+        // Mono releases the COM objects of a run in no fixed order; a provider that unadvises when it is
+        // finalized must not be left advised.
+        public void Dispose()
+        {
+            ((IDisposable)button).Dispose();
         }
 
         [Fact]

@@ -18,6 +18,7 @@ namespace DortaRix.DynamicRibbonX.Tests
             server.ConnectionPoint.Raise("OnLoadEvent", ribbonUI);
 
             Assert.Same(ribbonUI, loaded);
+            ((System.IDisposable)customUI).Dispose();
         }
     }
 }
