@@ -1,87 +1,51 @@
+using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.CompilerServices;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-    [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class _IrxBackstageComboBoxEvents_SinkHelper : _IrxBackstageComboBoxEvents
+    [TypeLibType(4288)]
+    [Guid("36374A45-3C3D-4662-947E-D0F412902B97")]
+    [ComImport]
+    public interface IrxBackstageComboBox : IrxControlObject_WithId
     {
-        public _IrxBackstageComboBoxEvents_OnGetEnabledEventHandler m_OnGetEnabledDelegate;
-        public _IrxBackstageComboBoxEvents_OnGetLabelEventHandler m_OnGetLabelDelegate;
-        public _IrxBackstageComboBoxEvents_OnGetVisibleEventHandler m_OnGetVisibleDelegate;
-        public _IrxBackstageComboBoxEvents_OnGetKeytipEventHandler m_OnGetKeytipDelegate;
-        public _IrxBackstageComboBoxEvents_OnGetTextEventHandler m_OnGetTextDelegate;
-        public _IrxBackstageComboBoxEvents_OnChangeEventEventHandler m_OnChangeEventDelegate;
-        public int m_dwCookie;
-
-        public void OnGetEnabled(IRibbonControl A_1, ref bool A_2)
-        {
-            if (m_OnGetEnabledDelegate != null)
-            {
-                m_OnGetEnabledDelegate(A_1, out A_2);
-            }
-
-        }
-
-        public void OnGetLabel(IRibbonControl A_1, ref string A_2)
-        {
-            if (m_OnGetLabelDelegate != null)
-            {
-                m_OnGetLabelDelegate(A_1, out A_2);
-            }
-
-        }
-
-        public void OnGetVisible(IRibbonControl A_1, ref bool A_2)
-        {
-            if (m_OnGetVisibleDelegate != null)
-            {
-                m_OnGetVisibleDelegate(A_1, out A_2);
-            }
-
-        }
-
-        public void OnGetKeytip(IRibbonControl A_1, ref string A_2)
-        {
-            if (m_OnGetKeytipDelegate != null)
-            {
-                m_OnGetKeytipDelegate(A_1, out A_2);
-            }
-
-        }
-
-        public void OnGetText(IRibbonControl A_1, ref string A_2)
-        {
-            if (m_OnGetTextDelegate != null)
-            {
-                m_OnGetTextDelegate(A_1, out A_2);
-            }
-
-        }
-
-        public void OnChangeEvent(IRibbonControl A_1, ref string A_2)
-        {
-            if (m_OnChangeEventDelegate != null)
-            {
-                m_OnChangeEventDelegate(A_1, ref A_2);
-            }
-            else
-            {
-                return;
-            }
-
-        }
-
-        internal _IrxBackstageComboBoxEvents_SinkHelper()
-        {
-            m_dwCookie = 0;
-            m_OnGetEnabledDelegate = null;
-            m_OnGetLabelDelegate = null;
-            m_OnGetVisibleDelegate = null;
-            m_OnGetKeytipDelegate = null;
-            m_OnGetTextDelegate = null;
-            m_OnChangeEventDelegate = null;
-        }
+        [DispId(10007)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void readXml([In] [MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
+        [DispId(10008)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void clear();
+        [DispId(10011)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        IrxControlObject clone();
+        [DispId(398)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(64)]
+        void _base_placeholder1();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(64)]
+        [DispId(399)]
+        void _base_placeholder2();
+        [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(400)]
+        void _placeholder1();
+        [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(401)]
+        void _placeholder2();
+        [TypeLibFunc(64)]
+        [DispId(402)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void _placeholder3();
+        [DispId(403)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(64)]
+        void _placeholder4();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(64)]
+        [DispId(404)]
+        void _placeholder5();
     }
 }
