@@ -128,7 +128,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetShowLabelDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -173,7 +173,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetShowImageDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -218,7 +218,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetImageDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -263,7 +263,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetScreentipDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -308,7 +308,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetSupertipDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -353,7 +353,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetEnabledDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -398,7 +398,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetLabelDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -443,7 +443,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetVisibleDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -488,7 +488,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetKeytipDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -533,7 +533,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnActionEventDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -578,7 +578,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetDescriptionDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);
@@ -623,7 +623,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonRegularEvents_SinkHelper h = new _IrxToggleButtonRegularEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(h)), out cookie);
+                this.m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
                 h.m_OnGetPressedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(h);

@@ -156,7 +156,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetScreentipDelegate = A_1;
@@ -211,7 +211,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetSupertipDelegate = A_1;
@@ -266,7 +266,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetEnabledDelegate = A_1;
@@ -321,7 +321,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetLabelDelegate = A_1;
@@ -376,7 +376,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetVisibleDelegate = A_1;
@@ -431,7 +431,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetKeytipDelegate = A_1;
@@ -486,7 +486,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnActionEventDelegate = A_1;
@@ -541,7 +541,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetDescriptionDelegate = A_1;
@@ -596,7 +596,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 				_IrxCheckBoxEvents_SinkHelper pSink = new _IrxCheckBoxEvents_SinkHelper();
 				int dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)pSink, out dwCookie);
+				m_ConnectionPoint.Advise(pSink, out dwCookie);
 
 				pSink.m_dwCookie = dwCookie;
 				pSink.m_OnGetPressedDelegate = A_1;

@@ -22,7 +22,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		}
 		public void add_OnGetShowLabel(_IrxControlCloneEvents_OnGetShowLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -38,12 +38,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetShowLabel(_IrxControlCloneEvents_OnGetShowLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -55,7 +55,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetShowLabelDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetShowLabelDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetShowLabelDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetShowLabelDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -63,7 +63,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -76,12 +76,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetShowImage(_IrxControlCloneEvents_OnGetShowImageEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -97,12 +97,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetShowImage(_IrxControlCloneEvents_OnGetShowImageEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -114,7 +114,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetShowImageDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetShowImageDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetShowImageDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetShowImageDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -122,7 +122,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -135,12 +135,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetImage(_IrxControlCloneEvents_OnGetImageEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -156,12 +156,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetImage(_IrxControlCloneEvents_OnGetImageEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -173,7 +173,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetImageDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetImageDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetImageDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetImageDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -181,7 +181,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -194,12 +194,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetScreentip(_IrxControlCloneEvents_OnGetScreentipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -215,12 +215,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetScreentip(_IrxControlCloneEvents_OnGetScreentipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -232,7 +232,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetScreentipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetScreentipDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetScreentipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetScreentipDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -240,7 +240,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -253,12 +253,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetSupertip(_IrxControlCloneEvents_OnGetSupertipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -274,12 +274,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetSupertip(_IrxControlCloneEvents_OnGetSupertipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -291,7 +291,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetSupertipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetSupertipDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetSupertipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetSupertipDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -299,7 +299,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -312,12 +312,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetEnabled(_IrxControlCloneEvents_OnGetEnabledEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -333,12 +333,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetEnabled(_IrxControlCloneEvents_OnGetEnabledEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -350,7 +350,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetEnabledDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetEnabledDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetEnabledDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetEnabledDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -358,7 +358,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -371,12 +371,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetLabel(_IrxControlCloneEvents_OnGetLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -392,12 +392,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetLabel(_IrxControlCloneEvents_OnGetLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -409,7 +409,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetLabelDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetLabelDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetLabelDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetLabelDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -417,7 +417,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -430,12 +430,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetVisible(_IrxControlCloneEvents_OnGetVisibleEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -451,12 +451,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetVisible(_IrxControlCloneEvents_OnGetVisibleEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -468,7 +468,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetVisibleDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetVisibleDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetVisibleDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetVisibleDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -476,7 +476,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -489,12 +489,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetKeytip(_IrxControlCloneEvents_OnGetKeytipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -510,12 +510,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetKeytip(_IrxControlCloneEvents_OnGetKeytipEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -527,7 +527,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetKeytipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetKeytipDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetKeytipDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetKeytipDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -535,7 +535,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -548,12 +548,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetDescription(_IrxControlCloneEvents_OnGetDescriptionEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -569,12 +569,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetDescription(_IrxControlCloneEvents_OnGetDescriptionEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -586,7 +586,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetDescriptionDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetDescriptionDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetDescriptionDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetDescriptionDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -594,7 +594,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -607,12 +607,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetSize(_IrxControlCloneEvents_OnGetSizeEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -628,12 +628,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetSize(_IrxControlCloneEvents_OnGetSizeEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -645,7 +645,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxControlCloneEvents_SinkHelper _IrxControlCloneEvents_SinkHelper = (_IrxControlCloneEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxControlCloneEvents_SinkHelper.m_OnGetSizeDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetSizeDelegate.Equals((object)A_1))
+							if (_IrxControlCloneEvents_SinkHelper.m_OnGetSizeDelegate != null && _IrxControlCloneEvents_SinkHelper.m_OnGetSizeDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxControlCloneEvents_SinkHelper.m_dwCookie);
@@ -653,7 +653,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -666,7 +666,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public _IrxControlCloneEvents_EventProvider(object A_1)
@@ -677,7 +677,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public void Dispose()
 		{
 			Finalize();
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 

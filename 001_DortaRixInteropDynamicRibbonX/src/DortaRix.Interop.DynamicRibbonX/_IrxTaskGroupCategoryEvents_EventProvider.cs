@@ -52,7 +52,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		}
 		public void add_OnGetVisible(_IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -68,12 +68,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetVisible(_IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -85,7 +85,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxTaskGroupCategoryEvents_SinkHelper _IrxTaskGroupCategoryEvents_SinkHelper = (_IrxTaskGroupCategoryEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetVisibleDelegate != null && _IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetVisibleDelegate.Equals((object)A_1))
+							if (_IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetVisibleDelegate != null && _IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetVisibleDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxTaskGroupCategoryEvents_SinkHelper.m_dwCookie);
@@ -93,7 +93,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -106,12 +106,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void add_OnGetLabel(_IrxTaskGroupCategoryEvents_OnGetLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -127,12 +127,12 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public void remove_OnGetLabel(_IrxTaskGroupCategoryEvents_OnGetLabelEventHandler A_1)
 		{
-			Monitor.Enter((object)this);
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers != null)
@@ -144,7 +144,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 						do
 						{
 							_IrxTaskGroupCategoryEvents_SinkHelper _IrxTaskGroupCategoryEvents_SinkHelper = (_IrxTaskGroupCategoryEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetLabelDelegate != null && _IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetLabelDelegate.Equals((object)A_1))
+							if (_IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetLabelDelegate != null && _IrxTaskGroupCategoryEvents_SinkHelper.m_OnGetLabelDelegate.Equals(A_1))
 							{
 								m_aEventSinkHelpers.RemoveAt(num);
 								m_ConnectionPoint.Unadvise(_IrxTaskGroupCategoryEvents_SinkHelper.m_dwCookie);
@@ -152,7 +152,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 								{
 									break;
 								}
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 								break;
@@ -165,7 +165,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 			}
 			finally
 			{
-				Monitor.Exit((object)this);
+				Monitor.Exit(this);
 			}
 		}
 		public _IrxTaskGroupCategoryEvents_EventProvider(object A_1)
@@ -176,7 +176,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public void Dispose()
 		{
 			Finalize();
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 			GC.SuppressFinalize(m_FinalizeGuard);
 		}
 

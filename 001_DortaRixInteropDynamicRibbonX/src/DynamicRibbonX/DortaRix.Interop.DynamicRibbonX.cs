@@ -71,7 +71,7 @@ namespace DortaRix.Interop.DynamicRibbonX
                             do
                             {
                                 _IrxSplitButtonEvents_SinkHelper item = (_IrxSplitButtonEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                                if (item.m_OnGetShowLabelDelegate != null && item.m_OnGetShowLabelDelegate.Equals((object)value))
+                                if (item.m_OnGetShowLabelDelegate != null && item.m_OnGetShowLabelDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(num);
                                     this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
@@ -139,7 +139,7 @@ namespace DortaRix.Interop.DynamicRibbonX
                             do
                             {
                                 _IrxSplitButtonEvents_SinkHelper item = (_IrxSplitButtonEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                                if (item.m_OnGetEnabledDelegate != null && item.m_OnGetEnabledDelegate.Equals((object)value))
+                                if (item.m_OnGetEnabledDelegate != null && item.m_OnGetEnabledDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(num);
                                     this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
@@ -207,7 +207,7 @@ namespace DortaRix.Interop.DynamicRibbonX
                             do
                             {
                                 _IrxSplitButtonEvents_SinkHelper item = (_IrxSplitButtonEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                                if (item.m_OnGetVisibleDelegate != null && item.m_OnGetVisibleDelegate.Equals((object)value))
+                                if (item.m_OnGetVisibleDelegate != null && item.m_OnGetVisibleDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(num);
                                     this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
@@ -275,7 +275,7 @@ namespace DortaRix.Interop.DynamicRibbonX
                             do
                             {
                                 _IrxSplitButtonEvents_SinkHelper item = (_IrxSplitButtonEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                                if (item.m_OnGetKeytipDelegate != null && item.m_OnGetKeytipDelegate.Equals((object)value))
+                                if (item.m_OnGetKeytipDelegate != null && item.m_OnGetKeytipDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(num);
                                     this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
@@ -343,7 +343,7 @@ namespace DortaRix.Interop.DynamicRibbonX
                             do
                             {
                                 _IrxSplitButtonEvents_SinkHelper item = (_IrxSplitButtonEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                                if (item.m_OnGetSizeDelegate != null && item.m_OnGetSizeDelegate.Equals((object)value))
+                                if (item.m_OnGetSizeDelegate != null && item.m_OnGetSizeDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(num);
                                     this.m_ConnectionPoint.Unadvise(item.m_dwCookie);

@@ -37,27 +37,27 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     public void add_OnGetScreentip(_IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetScreentipDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetScreentip(_IrxBackstageCheckBoxEvents_OnGetScreentipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -69,13 +69,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetScreentipDelegate != null && sinkHelper.m_OnGetScreentipDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetScreentipDelegate != null && sinkHelper.m_OnGetScreentipDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -88,33 +88,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetSupertip(_IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetSupertipDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetSupertip(_IrxBackstageCheckBoxEvents_OnGetSupertipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -126,13 +126,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetSupertipDelegate != null && sinkHelper.m_OnGetSupertipDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetSupertipDelegate != null && sinkHelper.m_OnGetSupertipDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -145,33 +145,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetEnabled(_IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetEnabledDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetEnabled(_IrxBackstageCheckBoxEvents_OnGetEnabledEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -183,13 +183,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetEnabledDelegate != null && sinkHelper.m_OnGetEnabledDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetEnabledDelegate != null && sinkHelper.m_OnGetEnabledDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -202,33 +202,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetLabel(_IrxBackstageCheckBoxEvents_OnGetLabelEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetLabelDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetLabel(_IrxBackstageCheckBoxEvents_OnGetLabelEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -240,13 +240,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetLabelDelegate != null && sinkHelper.m_OnGetLabelDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetLabelDelegate != null && sinkHelper.m_OnGetLabelDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -259,33 +259,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetVisible(_IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetVisibleDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetVisible(_IrxBackstageCheckBoxEvents_OnGetVisibleEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -297,13 +297,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetVisibleDelegate != null && sinkHelper.m_OnGetVisibleDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetVisibleDelegate != null && sinkHelper.m_OnGetVisibleDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -316,33 +316,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetKeytip(_IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetKeytipDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetKeytip(_IrxBackstageCheckBoxEvents_OnGetKeytipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -354,13 +354,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetKeytipDelegate != null && sinkHelper.m_OnGetKeytipDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetKeytipDelegate != null && sinkHelper.m_OnGetKeytipDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -373,33 +373,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnActionEvent(_IrxBackstageCheckBoxEvents_OnActionEventEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnActionEventDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnActionEvent(_IrxBackstageCheckBoxEvents_OnActionEventEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -411,13 +411,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnActionEventDelegate != null && sinkHelper.m_OnActionEventDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnActionEventDelegate != null && sinkHelper.m_OnActionEventDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -430,33 +430,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetDescription(_IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetDescriptionDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetDescription(_IrxBackstageCheckBoxEvents_OnGetDescriptionEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -468,13 +468,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetDescriptionDelegate != null && sinkHelper.m_OnGetDescriptionDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetDescriptionDelegate != null && sinkHelper.m_OnGetDescriptionDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -487,33 +487,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetPressed(_IrxBackstageCheckBoxEvents_OnGetPressedEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxBackstageCheckBoxEvents_SinkHelper anObject = new _IrxBackstageCheckBoxEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetPressedDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetPressed(_IrxBackstageCheckBoxEvents_OnGetPressedEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -525,13 +525,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxBackstageCheckBoxEvents_SinkHelper sinkHelper = (_IrxBackstageCheckBoxEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetPressedDelegate != null && sinkHelper.m_OnGetPressedDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetPressedDelegate != null && sinkHelper.m_OnGetPressedDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -544,7 +544,7 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
@@ -552,8 +552,8 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     public void Dispose()
     {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
-      System.GC.SuppressFinalize((object) this);
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      System.GC.SuppressFinalize(this);
     }
 
     ~_IrxBackstageCheckBoxEvents_EventProvider()

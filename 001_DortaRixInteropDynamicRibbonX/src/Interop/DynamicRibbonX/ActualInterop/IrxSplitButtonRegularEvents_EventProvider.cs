@@ -87,27 +87,27 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     public void add_OnGetShowLabel(_IrxSplitButtonRegularEvents_OnGetShowLabelEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxSplitButtonRegularEvents_SinkHelper anObject = new _IrxSplitButtonRegularEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetShowLabelDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetShowLabel(_IrxSplitButtonRegularEvents_OnGetShowLabelEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -119,13 +119,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxSplitButtonRegularEvents_SinkHelper sinkHelper = (_IrxSplitButtonRegularEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetShowLabelDelegate != null && sinkHelper.m_OnGetShowLabelDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetShowLabelDelegate != null && sinkHelper.m_OnGetShowLabelDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -138,33 +138,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetEnabled(_IrxSplitButtonRegularEvents_OnGetEnabledEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxSplitButtonRegularEvents_SinkHelper anObject = new _IrxSplitButtonRegularEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetEnabledDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetEnabled(_IrxSplitButtonRegularEvents_OnGetEnabledEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -176,13 +176,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxSplitButtonRegularEvents_SinkHelper sinkHelper = (_IrxSplitButtonRegularEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetEnabledDelegate != null && sinkHelper.m_OnGetEnabledDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetEnabledDelegate != null && sinkHelper.m_OnGetEnabledDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -195,33 +195,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetVisible(_IrxSplitButtonRegularEvents_OnGetVisibleEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxSplitButtonRegularEvents_SinkHelper anObject = new _IrxSplitButtonRegularEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetVisibleDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetVisible(_IrxSplitButtonRegularEvents_OnGetVisibleEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -233,13 +233,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxSplitButtonRegularEvents_SinkHelper sinkHelper = (_IrxSplitButtonRegularEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetVisibleDelegate != null && sinkHelper.m_OnGetVisibleDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetVisibleDelegate != null && sinkHelper.m_OnGetVisibleDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -252,33 +252,33 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void add_OnGetKeytip(_IrxSplitButtonRegularEvents_OnGetKeytipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
           this.Init();
         _IrxSplitButtonRegularEvents_SinkHelper anObject = new _IrxSplitButtonRegularEvents_SinkHelper();
         int pdwCookie = 0;
-        this.m_ConnectionPoint.Advise((object) anObject, out pdwCookie);
+        this.m_ConnectionPoint.Advise(anObject, out pdwCookie);
         anObject.m_dwCookie = pdwCookie;
         anObject.m_OnGetKeytipDelegate = A_1;
-        this.m_aEventSinkHelpers.Add((object) anObject);
+        this.m_aEventSinkHelpers.Add(anObject);
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
     public void remove_OnGetKeytip(_IrxSplitButtonRegularEvents_OnGetKeytipEventHandler A_1)
     {
-      System.Threading.Monitor.Enter((object) this);
+      System.Threading.Monitor.Enter(this);
       try
       {
         if (this.m_aEventSinkHelpers == null)
@@ -290,13 +290,13 @@ namespace DortaRix.Interop.DynamicRibbonX
         do
         {
           _IrxSplitButtonRegularEvents_SinkHelper sinkHelper = (_IrxSplitButtonRegularEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-          if (sinkHelper.m_OnGetKeytipDelegate != null && sinkHelper.m_OnGetKeytipDelegate.Equals((object) A_1))
+          if (sinkHelper.m_OnGetKeytipDelegate != null && sinkHelper.m_OnGetKeytipDelegate.Equals(A_1))
           {
             this.m_aEventSinkHelpers.RemoveAt(index);
             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
               this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
               this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
               break;
@@ -309,7 +309,7 @@ namespace DortaRix.Interop.DynamicRibbonX
       }
       finally
       {
-        System.Threading.Monitor.Exit((object) this);
+        System.Threading.Monitor.Exit(this);
       }
     }
 
@@ -317,8 +317,8 @@ namespace DortaRix.Interop.DynamicRibbonX
 
     public void Dispose()
     {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke((object) this, (object[]) null);
-      System.GC.SuppressFinalize((object) this);
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      System.GC.SuppressFinalize(this);
     }
 
     ~_IrxSplitButtonRegularEvents_EventProvider()

@@ -187,7 +187,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetShowLabelDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -217,7 +217,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -245,10 +245,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetShowImageDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -278,7 +278,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -306,10 +306,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetImageDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -339,7 +339,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -367,10 +367,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetScreentipDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -400,7 +400,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -428,10 +428,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetSupertipDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -461,7 +461,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -489,10 +489,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetEnabledDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -522,7 +522,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -550,10 +550,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetLabelDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -583,7 +583,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -611,10 +611,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetVisibleDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -644,7 +644,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -672,10 +672,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetKeytipDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -705,7 +705,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -733,10 +733,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnActionEventDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -766,7 +766,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -794,10 +794,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetDescriptionDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -827,7 +827,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -855,10 +855,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetPressedDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -888,7 +888,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;
@@ -916,10 +916,10 @@ namespace DortaRix.Interop.DynamicRibbonX {
                 }
                 _IrxToggleButtonEvents_SinkHelper tmp_SinkHelper = new _IrxToggleButtonEvents_SinkHelper();
                 int tmp_dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)tmp_SinkHelper, out tmp_dwCookie);
+                this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnGetSizeDelegate = A_1;
-                this.m_aEventSinkHelpers.Add((object)tmp_SinkHelper);
+                this.m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally
             {
@@ -949,7 +949,7 @@ namespace DortaRix.Interop.DynamicRibbonX {
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = (IConnectionPoint)null;
                                 this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
                                 break;

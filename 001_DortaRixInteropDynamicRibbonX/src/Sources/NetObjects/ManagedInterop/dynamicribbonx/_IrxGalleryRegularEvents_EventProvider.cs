@@ -63,7 +63,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -107,7 +107,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -151,7 +151,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -195,7 +195,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -239,7 +239,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -283,7 +283,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -327,7 +327,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -371,7 +371,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -415,7 +415,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -459,7 +459,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -503,7 +503,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -547,7 +547,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -591,7 +591,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
@@ -635,7 +635,7 @@ internal sealed partial class _IrxGalleryRegularEvents_EventProvider : _IrxGalle
 
                 if (aSinkHelperSize == 1)
                 {
-                    Marshal.ReleaseComObject((object)(m_ConnectionPoint));
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
