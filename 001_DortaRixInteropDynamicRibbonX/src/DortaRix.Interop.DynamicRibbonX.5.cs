@@ -4,7 +4,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("5C72E59D-A820-4388-A626-63C580A25AA4"), TypeLibType(2), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxRadioGroupEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [Guid("5C72E59D-A820-4388-A626-63C580A25AA4"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxRadioGroupEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class rxRadioGroupClass : IrxRadioGroup, rxRadioGroup, _IrxRadioGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x270f)]
@@ -57,7 +57,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         _rxRefreshType_placeholder4 = 6
     }
 
-    [ComImport, Guid("6C02991A-70CC-4E86-B7C5-0C1D898BF7C8"), TypeLibType(2), ClassInterface((short) 0)]
+    [ComImport, Guid("6C02991A-70CC-4E86-B7C5-0C1D898BF7C8"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class rxRibbonClass : IrxRibbon, rxRibbon, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(0x270f), MethodImpl(MethodImplOptions.InternalCall)]
@@ -91,7 +91,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), Out] out Type ppTI);
     }
 
-    [Guid("84925EC3-0E36-4C6A-B4C7-AB5113901EC6"), TypeLibType(2), ClassInterface((short) 0), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxSeparatorEvents\0\0"), ComImport]
+    [Guid("84925EC3-0E36-4C6A-B4C7-AB5113901EC6"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxSeparatorEvents\0\0"), ComImport]
     public class rxSeparatorClass : IrxSeparator, rxSeparator, _IrxSeparatorEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x270f)]
@@ -127,7 +127,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern event _IrxSeparatorEvents_OnGetVisibleEventHandler OnGetVisible;
     }
 
-    [ComImport, Guid("3F0C9AFD-8AD9-4106-868B-2DD51ED6873C"), TypeLibType(2), ClassInterface((short) 0)]
+    [ComImport, Guid("3F0C9AFD-8AD9-4106-868B-2DD51ED6873C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class rxSimpleGroupsClass : IrxSimpleGroups, rxSimpleGroups, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(0x270f), MethodImpl(MethodImplOptions.InternalCall)]
@@ -173,7 +173,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         _rxSize_placeholder4 = 6
     }
 
-    [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxSplitButtonEvents\0\0"), Guid("4A02CABE-E949-4381-8186-DF113C6F5507"), TypeLibType(2), ComImport, ClassInterface((short) 0)]
+    [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxSplitButtonEvents\0\0"), Guid("4A02CABE-E949-4381-8186-DF113C6F5507"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class rxSplitButtonClass : IrxSplitButton, rxSplitButton, _IrxSplitButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(0x270f), MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-	[ComImport, InterfaceType((short) 2), Guid("1DEB94D7-BF58-4445-B0BE-C19C95F69C2D"), TypeLibType((short) 0x1010)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1DEB94D7-BF58-4445-B0BE-C19C95F69C2D"), TypeLibType((short) 0x1010)]
 	public interface _IrxCustomUI_DOTNET_Events
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -7,7 +7,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComImport, Guid("00B8F93E-A98B-4BD4-9C03-28C630457AC1")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageGroupButtonEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxBackstageGroupButtonClass : IrxBackstageGroupButton, rxBackstageGroupButton, _IrxBackstageGroupButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -24,31 +24,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(398), TypeLibFunc(64)]
+        [DispId(398), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(399)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(400), TypeLibFunc(64)]
+        [DispId(400), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(401), TypeLibFunc(64)]
+        [DispId(401), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(402), TypeLibFunc(64)]
+        [DispId(402), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(403), TypeLibFunc(64)]
+        [DispId(403), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(404)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(404)]
         public virtual extern void _placeholder5();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

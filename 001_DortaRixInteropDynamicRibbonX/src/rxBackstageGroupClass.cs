@@ -6,7 +6,7 @@ namespace DortaRix.Interop.DynamicRibbonX
 {
     [ComImport, Guid("E98FE0A0-873F-42AF-9CFC-B6A09E3B6957")]
     [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageGroupEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class rxBackstageGroupClass : IrxBackstageGroup, rxBackstageGroup, _IrxBackstageGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -24,31 +24,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(398)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(398)]
         public virtual extern void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(399), TypeLibFunc(64)]
+        [DispId(399), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(400), TypeLibFunc(64)]
+        [DispId(400), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(401), TypeLibFunc(64)]
+        [DispId(401), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(402)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(402)]
         public virtual extern void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(403), TypeLibFunc(64)]
+        [DispId(403), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(404), TypeLibFunc(64)]
+        [DispId(404), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder5();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace DortaRix.Interop.DynamicRibbonX
 {
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("C3A71040-7668-44F0-97EA-163F1583FDA6")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxBackstageGroupsClass : IrxBackstageGroups, rxBackstageGroups, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -22,31 +22,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(398), TypeLibFunc(64)]
+        [DispId(398), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(399)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(400)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(400)]
         public virtual extern void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(401), TypeLibFunc(64)]
+        [DispId(401), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(402), TypeLibFunc(64)]
+        [DispId(402), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(403)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(403)]
         public virtual extern void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(404)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(404)]
         public virtual extern void _placeholder5();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace DortaRix.Interop.DynamicRibbonX
 {
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("D775B655-9462-40AE-8C35-EA75AFD96FA5")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageLabelControlEvents\0\0")]
     public class rxBackstageLabelControlClass : IrxBackstageLabelControl, rxBackstageLabelControl, _IrxBackstageLabelControlEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -23,31 +23,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(398), TypeLibFunc(64)]
+        [DispId(398), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(399)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(400)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(400)]
         public virtual extern void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(401), TypeLibFunc(64)]
+        [DispId(401), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(402)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(402)]
         public virtual extern void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(403), TypeLibFunc(64)]
+        [DispId(403), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(404)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(404)]
         public virtual extern void _placeholder5();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

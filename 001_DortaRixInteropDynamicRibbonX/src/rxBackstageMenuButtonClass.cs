@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace DortaRix.Interop.DynamicRibbonX
 {
     [ComImport, Guid("54447C6E-D938-434A-AC9F-252B885D30E1"), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxBackstageMenuButtonEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class rxBackstageMenuButtonClass : IrxBackstageMenuButton, rxBackstageMenuButton, _IrxBackstageMenuButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -23,31 +23,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(398), TypeLibFunc(64)]
+        [DispId(398), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(399)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(400), TypeLibFunc(64)]
+        [DispId(400), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(401)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(401)]
         public virtual extern void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(402), TypeLibFunc(64)]
+        [DispId(402), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(403)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(403)]
         public virtual extern void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64), DispId(404)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(404)]
         public virtual extern void _placeholder5();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

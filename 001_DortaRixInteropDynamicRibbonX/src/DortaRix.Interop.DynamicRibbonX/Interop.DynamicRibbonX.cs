@@ -4,7 +4,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ComConversionLoss, InterfaceType((short) 2), Guid("7E20219D-511C-427F-B17D-9FA62D9E3545"), TypeLibType((short) 0x1010)]
+    [ComImport, ComConversionLoss, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7E20219D-511C-427F-B17D-9FA62D9E3545"), TypeLibType((short) 0x1010)]
     public interface _IrxContext_Events
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -13,7 +13,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         void OnLoadImageEvent([In, MarshalAs(UnmanagedType.BStr)] ref string imageId, [Out] IntPtr imageDispOrImageMso);
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("17DB5AC1-B2EC-448D-AA7D-F397E3577BF2"), TypeLibType((short) 0x1010)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("17DB5AC1-B2EC-448D-AA7D-F397E3577BF2"), TypeLibType((short) 0x1010)]
     public interface _IrxComboBoxEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -73,7 +73,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxComboBoxEvents_OnGetVisibleEventHandler([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool visible);
 
-    [ComImport, Guid("46AACB1E-1FFC-4F74-9C84-0F029DAEAABB"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("46AACB1E-1FFC-4F74-9C84-0F029DAEAABB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
     public interface _IrxCommandEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -88,7 +88,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxCommandEvents_OnGetEnabledEventHandler([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, out bool enabled);
 
-    [ComImport, InterfaceType((short) 2), Guid("42DC4648-AD00-4875-9B79-62F02D3784F8"), TypeLibType((short) 0x1010)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("42DC4648-AD00-4875-9B79-62F02D3784F8"), TypeLibType((short) 0x1010)]
     public interface _IrxControlCloneQatEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -118,7 +118,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxControlCloneQatEvents_OnGetDescriptionEventHandler([MarshalAs(UnmanagedType.Interface), In] IRibbonControl control, [MarshalAs(UnmanagedType.BStr)] out string description);
 
-    [ComImport, TypeLibType((short) 0x1010), Guid("37FEB360-B8FA-4277-966A-D7706952511C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType((short) 0x1010), Guid("37FEB360-B8FA-4277-966A-D7706952511C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IrxControlCloneEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -20,31 +20,31 @@ namespace DortaRix.Interop.DynamicRibbonX
         [return: MarshalAs(UnmanagedType.Interface)]
         IrxControlObject clone();
         [DispId(398)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _base_placeholder1();
         [DispId(399)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _base_placeholder2();
         [DispId(400)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder1();
         [DispId(401)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder2();
         [DispId(402)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder3();
         [DispId(403)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder4();
         [DispId(404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder5();
     }

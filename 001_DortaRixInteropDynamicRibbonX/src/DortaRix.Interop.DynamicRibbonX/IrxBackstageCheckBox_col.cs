@@ -49,16 +49,16 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [DispId(-4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [DispId(398)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _base_placeholder1();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         void _base_placeholder2();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

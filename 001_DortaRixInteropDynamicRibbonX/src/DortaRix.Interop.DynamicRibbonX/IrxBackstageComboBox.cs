@@ -21,30 +21,30 @@ namespace DortaRix.Interop.DynamicRibbonX
         IrxControlObject clone();
         [DispId(398)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         void _base_placeholder2();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(400)]
         void _placeholder1();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(401)]
         void _placeholder2();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(402)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder3();
         [DispId(403)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder4();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(404)]
         void _placeholder5();
     }

@@ -49,17 +49,17 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [DispId(398)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(399)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1)]

@@ -21,30 +21,30 @@ namespace DortaRix.Interop.DynamicRibbonX
         IrxControlObject clone();
         [DispId(398)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
         [DispId(400)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder1();
         [DispId(401)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder2();
         [DispId(402)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder3();
         [DispId(403)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder4();
         [DispId(404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _placeholder5();
     }

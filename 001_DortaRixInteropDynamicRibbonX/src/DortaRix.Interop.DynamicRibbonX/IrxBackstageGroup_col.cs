@@ -52,18 +52,18 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [DispId(-4)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(398)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         void _base_placeholder2();
 

@@ -24,36 +24,36 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(398)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _base_placeholder2();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(400)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(401)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder2();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(402)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(403)]
         void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(404)]
         void _placeholder5();
     }

@@ -24,37 +24,37 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(398)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(399)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(400)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(401)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(402)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(403)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(404)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder5();
     }
 }

@@ -51,18 +51,18 @@ namespace DortaRix.Interop.DynamicRibbonX
             get;
         }
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _base_placeholder1();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _base_placeholder2();

@@ -22,39 +22,39 @@ namespace DortaRix.Interop.DynamicRibbonX
         [DispId(10011)]
         IrxControlObject clone();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _base_placeholder1();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(399)]
         void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(400)]
         void _placeholder1();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(401)]
         void _placeholder2();
 
         [DispId(402)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(403)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder4();
 
         [DispId(404)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder5();
     }
 }

@@ -51,20 +51,20 @@ namespace DortaRix.Interop.DynamicRibbonX
             get;
         }
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         void _base_placeholder1();
 
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
 
         [DispId(1)]

@@ -22,39 +22,39 @@ namespace DortaRix.Interop.DynamicRibbonX
         [return: MarshalAs(UnmanagedType.Interface)]
         IrxControlObject clone();
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(398)]
         void _base_placeholder1();
 
         [DispId(399)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(400)]
         void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(401)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(402)]
         void _placeholder3();
 
         [DispId(403)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder4();
 
         [DispId(404)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder5();
     }
 }

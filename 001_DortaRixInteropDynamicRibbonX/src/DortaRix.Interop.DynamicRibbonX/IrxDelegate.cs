@@ -11,29 +11,29 @@ namespace DortaRix.Interop.DynamicRibbonX
     [TypeLibType(4160)]
     public interface IrxDelegate
     {
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(400)]
         void _placeholder1();
 
         [DispId(401)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(402)]
         void _placeholder3();
 
         [DispId(403)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder5();
     }
 }

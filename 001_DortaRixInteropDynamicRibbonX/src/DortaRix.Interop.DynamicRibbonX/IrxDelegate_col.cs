@@ -52,19 +52,19 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(399)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -102,27 +102,27 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(400)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(401)]
         void _placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(402)]
         void _placeholder3();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(403)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder5();
     }
 }

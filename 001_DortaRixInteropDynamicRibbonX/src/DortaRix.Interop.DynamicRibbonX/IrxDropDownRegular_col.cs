@@ -52,18 +52,18 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         void _base_placeholder1();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(399)]
         void _base_placeholder2();
 

@@ -25,37 +25,37 @@ namespace DortaRix.Interop.DynamicRibbonX
         IrxControlObject clone();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(398)]
         void _base_placeholder1();
 
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(400)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder1();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(401)]
         void _placeholder2();
 
         [DispId(402)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder3();
 
         [DispId(403)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _placeholder4();
 
         [DispId(404)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _placeholder5();
     }

@@ -22,37 +22,37 @@ namespace DortaRix.Interop.DynamicRibbonX
 		new IrxControlObject clone();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(398)]
 		void _base_placeholder1();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(399)]
 		void _base_placeholder2();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(400)]
 		void _placeholder1();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		void _placeholder2();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(402)]
 		void _placeholder3();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(403)]
 		void _placeholder4();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(404)]
 		void _placeholder5();
 	}

@@ -21,37 +21,37 @@ namespace DortaRix.Interop.DynamicRibbonX
 		[return: MarshalAs(UnmanagedType.Interface)]
 		new IrxControlObject clone();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(398)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _base_placeholder1();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(399)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _base_placeholder2();
 
 		[DispId(400)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _placeholder1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _placeholder2();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(402)]
 		void _placeholder3();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(403)]
 		void _placeholder4();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(404)]
 		void _placeholder5();

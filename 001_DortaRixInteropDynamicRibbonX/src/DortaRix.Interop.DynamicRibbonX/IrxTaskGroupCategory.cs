@@ -23,37 +23,37 @@ namespace DortaRix.Interop.DynamicRibbonX
 		new IrxControlObject clone();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(398)]
 		void _base_placeholder1();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(399)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _base_placeholder2();
 
 		[DispId(400)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _placeholder1();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		void _placeholder2();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(402)]
 		void _placeholder3();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(403)]
 		void _placeholder4();
 
 		[DispId(404)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _placeholder5();
 	}

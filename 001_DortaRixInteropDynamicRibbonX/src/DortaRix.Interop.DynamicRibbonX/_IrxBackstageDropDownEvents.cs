@@ -28,7 +28,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxBackstageDropDownEvents_OnGetVisibleEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
 
-    [ComImport, Guid("48E10201-54F6-4A20-8E15-1C723D98CE9B"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("48E10201-54F6-4A20-8E15-1C723D98CE9B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
     public interface _IrxBackstageDropDownEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -22,7 +22,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxBackstageEditBoxEvents_OnGetVisibleEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
 
-    [ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2), Guid("A5DE8246-14D4-4AFA-8B6F-939739B23299")]
+    [ComImport, TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A5DE8246-14D4-4AFA-8B6F-939739B23299")]
     public interface _IrxBackstageEditBoxEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -10,7 +10,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxBackstageEvents_OnShowEventEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object contextObject);
 
-    [ComImport, Guid("F8516C45-4770-4776-9AFF-CA20B38F24F7"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("F8516C45-4770-4776-9AFF-CA20B38F24F7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
     public interface _IrxBackstageEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -22,7 +22,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxBackstageFastCommandButtonEvents_OnGetVisibleEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
 
-    [ComImport, Guid("7F7C4CDE-1B6D-4B42-8365-AA58A0C37B36"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("7F7C4CDE-1B6D-4B42-8365-AA58A0C37B36"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
     public interface _IrxBackstageFastCommandButtonEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

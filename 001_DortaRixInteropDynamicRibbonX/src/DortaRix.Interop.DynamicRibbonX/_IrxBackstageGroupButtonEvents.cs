@@ -28,7 +28,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxBackstageGroupButtonEvents_OnGetVisibleEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
 
-    [ComImport, Guid("5D4B56F5-CD2C-423A-BC8C-2E72B0FA62B7"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("5D4B56F5-CD2C-423A-BC8C-2E72B0FA62B7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
     public interface _IrxBackstageGroupButtonEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -2,10 +2,10 @@ using System;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("1FA43A4E-2357-4BAF-9B05-A3CD5C4698C9")]
     public class rxGalleryClass : global::DortaRix.Interop.DynamicRibbonX.IrxGallery, global::DortaRix.Interop.DynamicRibbonX.rxGallery, global::DortaRix.Interop.DynamicRibbonX._IrxGalleryEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -24,36 +24,36 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(398)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(400)]
         public virtual extern void _placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(401)]
         public virtual extern void _placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(402)]
         public virtual extern void _placeholder3();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(403)]
         public virtual extern void _placeholder4();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(404)]
         public virtual extern void _placeholder5();
 

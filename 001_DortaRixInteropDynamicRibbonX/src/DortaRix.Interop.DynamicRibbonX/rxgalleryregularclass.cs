@@ -2,10 +2,10 @@ using System;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("8357A745-457D-4BC7-9028-1D1A19A89DAA")]
     public class rxGalleryRegularClass : global::DortaRix.Interop.DynamicRibbonX.IrxGalleryRegular, global::DortaRix.Interop.DynamicRibbonX.rxGalleryRegular, global::DortaRix.Interop.DynamicRibbonX._IrxGalleryRegularEvents_Event, global::System.IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -24,35 +24,35 @@ namespace DortaRix.Interop.DynamicRibbonX
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(398)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(399)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(400)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(401)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(402)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(403)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder4();
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(404)]
         public virtual extern void _placeholder5();

@@ -2,8 +2,8 @@ using System;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxGroupEvents\0\0")]
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("096FE068-4404-4BDF-BB2A-EE262FCE58E5")]
@@ -23,37 +23,37 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern global::DortaRix.Interop.DynamicRibbonX.IrxControlObject clone();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(398)]
         public virtual extern void _base_placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(399)]
         public virtual extern void _base_placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(400)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(401)]
         public virtual extern void _placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(402)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(403)]
         public virtual extern void _placeholder4();
 
         [global::System.Runtime.InteropServices.DispId(404)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _placeholder5();
 

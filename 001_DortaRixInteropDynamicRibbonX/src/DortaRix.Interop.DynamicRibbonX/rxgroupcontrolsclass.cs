@@ -2,9 +2,9 @@ using System;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("F76213E8-02ED-41CF-8159-9E1EE807529E")]
     public class rxGroupControlsClass : global::DortaRix.Interop.DynamicRibbonX.IrxGroupControls, global::DortaRix.Interop.DynamicRibbonX.rxGroupControls, global::System.IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
@@ -21,37 +21,37 @@ namespace DortaRix.Interop.DynamicRibbonX
         [global::System.Runtime.InteropServices.DispId(10011)]
         public virtual extern global::DortaRix.Interop.DynamicRibbonX.IrxControlObject clone();
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(398)]
         public virtual extern void _base_placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(399)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _base_placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(400)]
         public virtual extern void _placeholder1();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(401)]
         public virtual extern void _placeholder2();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(402)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder3();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(403)]
         public virtual extern void _placeholder4();
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(404)]
         public virtual extern void _placeholder5();

@@ -40,7 +40,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     [ComVisible(false)]
     public delegate void _IrxGalleryEvents_OnGetVisibleEventHandler([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
 
-    [ComImport, Guid("42FA8C34-3442-4D6E-BEE7-AF9012723D35"), TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    [ComImport, Guid("42FA8C34-3442-4D6E-BEE7-AF9012723D35"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IrxGalleryRegularEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -52,19 +52,19 @@ namespace DortaRix.Interop.DynamicRibbonX
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(398)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder1();
 
         [DispId(399)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _base_placeholder2();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

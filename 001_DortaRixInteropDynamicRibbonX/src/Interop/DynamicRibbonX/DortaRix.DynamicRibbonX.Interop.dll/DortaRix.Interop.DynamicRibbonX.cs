@@ -4,7 +4,7 @@ namespace DortaRix.Interop.DynamicRibbonX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 2), Guid("9733B05A-0A7C-40CE-AE0B-0ED02FD335C4"), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxMenuWithTitleEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9733B05A-0A7C-40CE-AE0B-0ED02FD335C4"), ComSourceInterfaces("DortaRix.Interop.DynamicRibbonX._IrxMenuWithTitleEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class rxMenuWithTitleClass : IrxMenuWithTitle, rxMenuWithTitle, _IrxMenuWithTitleEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]
@@ -52,7 +52,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         public virtual extern event _IrxMenuWithTitleEvents_OnGetTitleEventHandler OnGetTitle;
     }
 
-    [ComImport, Guid("9FCABBFC-B021-46B8-9FD0-E5FE479340DA"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("9FCABBFC-B021-46B8-9FD0-E5FE479340DA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class rxNamespaceClass : IrxNamespace, rxNamespace, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [TypeLibFunc(0x40), DispId(400), MethodImpl(MethodImplOptions.InternalCall)]
@@ -75,7 +75,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
     }
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("F43995DC-F7C9-4FDB-A8D0-72A952009E0E")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F43995DC-F7C9-4FDB-A8D0-72A952009E0E")]
     public class rxOfficeMenuClass : IrxOfficeMenu, rxOfficeMenu, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
 
@@ -113,7 +113,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("805097C7-A7B2-4E20-B920-A5D64C06EF1D"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("805097C7-A7B2-4E20-B920-A5D64C06EF1D"), ClassInterface(ClassInterfaceType.None)]
     public class rxPrimaryItemClass : IrxPrimaryItem, rxPrimaryItem, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]
@@ -150,7 +150,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
     }
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("9F095C73-E6CF-4D7A-9F5F-F630FC1AA027")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9F095C73-E6CF-4D7A-9F5F-F630FC1AA027")]
     public class rxQatClass : IrxQat, rxQat, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]
@@ -185,7 +185,7 @@ namespace DortaRix.Interop.DynamicRibbonX
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
     }
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("DFE2AC47-C8D0-4DC8-996A-89DC44214E27")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DFE2AC47-C8D0-4DC8-996A-89DC44214E27")]
     public class rxQatItemsClass : IrxQatItems, rxQatItems, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]

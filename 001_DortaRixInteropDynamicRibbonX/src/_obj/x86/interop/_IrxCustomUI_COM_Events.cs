@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-	[ComImport, InterfaceType((short) 2), Guid("A99E761A-7376-4375-9D89-BC450C71ED57"), TypeLibType((short) 0x1010)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A99E761A-7376-4375-9D89-BC450C71ED57"), TypeLibType((short) 0x1010)]
 	public interface _IrxCustomUI_COM_Events
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -20,32 +20,32 @@ namespace DortaRix.Interop.DynamicRibbonX
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IrxControlObject clone();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(398)]
 		public virtual extern void _base_placeholder1();
 
 		[DispId(399)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _base_placeholder2();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(400)]
 		public virtual extern void _placeholder1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		public virtual extern void _placeholder2();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(402)]
 		public virtual extern void _placeholder3();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(403)]
 		public virtual extern void _placeholder4();
 
 		[DispId(404)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder5();
 
 		public virtual extern void Dispose();

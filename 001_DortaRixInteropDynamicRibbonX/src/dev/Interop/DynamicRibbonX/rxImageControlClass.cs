@@ -20,31 +20,31 @@ namespace DortaRix.Interop.DynamicRibbonX
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IrxControlObject clone();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(398)]
 		public virtual extern void _base_placeholder1();
 
 		[DispId(399)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _base_placeholder2();
 
 		[DispId(400)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		public virtual extern void _placeholder2();
 
 		[DispId(402)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder3();
 
 		[DispId(403)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder4();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(404)]
 		public virtual extern void _placeholder5();
 

@@ -21,62 +21,62 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public virtual extern IPictureDisp loadPictureFromImageBytes([In][MarshalAs(UnmanagedType.Struct)] object imageBytes);
 
 		[DispId(400)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(401)]
 		public virtual extern void _placeholder2();
 
 		[DispId(402)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder3();
 
 		[DispId(403)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder4();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(404)]
 		public virtual extern void _placeholder5();
 
 		[DispId(405)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder6();
 
 		[DispId(406)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder7();
 
 		[DispId(407)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder8();
 
 		[DispId(408)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder9();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(409)]
 		public virtual extern void _placeholder10();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(410)]
 		public virtual extern void _placeholder11();
 
 		[DispId(411)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder12();
 
 		[DispId(412)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder13();
 
 		[DispId(413)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder14();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(414)]
 		public virtual extern void _placeholder15();
 	}

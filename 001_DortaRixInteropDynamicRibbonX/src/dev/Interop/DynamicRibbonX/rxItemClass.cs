@@ -20,31 +20,31 @@ namespace DortaRix.Interop.DynamicRibbonX
 		public virtual extern IrxControlObject clone();
 
 		[DispId(398)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _base_placeholder1();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(399)]
 		public virtual extern void _base_placeholder2();
 
 		[DispId(400)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder1();
 
 		[DispId(401)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder2();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(402)]
 		public virtual extern void _placeholder3();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(403)]
 		public virtual extern void _placeholder4();
 
 		[DispId(404)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder5();
 
 		public virtual extern void Dispose();

@@ -24,36 +24,36 @@ public interface IrxSimpleGroups : IrxControlObject
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(398)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _base_placeholder1();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(399)]
 	void _base_placeholder2();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(400)]
 	void _placeholder1();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(401)]
 	void _placeholder2();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(402)]
 	void _placeholder3();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(403)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _placeholder4();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(404)]
 	void _placeholder5();
 }

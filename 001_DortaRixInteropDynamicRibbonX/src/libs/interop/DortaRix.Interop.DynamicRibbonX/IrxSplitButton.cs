@@ -23,37 +23,37 @@ public interface IrxSplitButton : IrxSplitButtonRegular
 	IrxControlObject clone();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(398)]
 	void _base_placeholder1();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(399)]
 	void _base_placeholder2();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(400)]
 	void _placeholder1();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(401)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _placeholder2();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(402)]
 	void _placeholder3();
 
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(403)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void _placeholder4();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(404)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _placeholder5();
 }

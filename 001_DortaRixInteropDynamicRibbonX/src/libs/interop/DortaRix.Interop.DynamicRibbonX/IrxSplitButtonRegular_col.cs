@@ -52,17 +52,17 @@ public interface IrxSplitButtonRegular_col : IrxCollectionObject
 	}
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(-4)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	IEnumerator GetEnumerator();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(398)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _base_placeholder1();
 
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(399)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void _base_placeholder2();

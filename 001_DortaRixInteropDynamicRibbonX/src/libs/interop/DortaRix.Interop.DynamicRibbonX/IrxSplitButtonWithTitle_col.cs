@@ -53,16 +53,16 @@ public interface IrxSplitButtonWithTitle_col : IrxCollectionObject
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(-4)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	IEnumerator GetEnumerator();
 
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(398)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void _base_placeholder1();
 
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(399)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void _base_placeholder2();

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DortaRix.Interop.DynamicRibbonX
 {
-	[ComImport, InterfaceType((short) 2), Guid("E1E7DB20-22AF-44D1-8D95-F117810F1868"), TypeLibType((short) 0x1010)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E1E7DB20-22AF-44D1-8D95-F117810F1868"), TypeLibType((short) 0x1010)]
 	public interface _IrxCustomUI_VBA_Events
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
